@@ -59,7 +59,7 @@ namespace kotlin.collections
     })]
     public 
 #nullable disable
-    sealed class ArraysKt : ArraysKt___ArraysKt
+    sealed partial class ArraysKt : ArraysKt___ArraysKt
     {
         // Every stub is marked new because it hides an inherited static of the same signature;
         // removing new only raises a compiler warning, but removing the stub changes which member

@@ -29,6 +29,10 @@ namespace org.scribe.model
             }
         }
 
+        public static void InitStatics()
+        {
+        }
+
         /**
    * Returns this param list as an "application/x-www-form-urlencoded"-ready string and therefore if
    * the MIME type of our request is set to "application/x-www-form-urlencoded" then the string

@@ -1,5 +1,4 @@
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.lang.annotation;
 using java.util;

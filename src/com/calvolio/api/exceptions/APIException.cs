@@ -17,6 +17,10 @@ namespace com.calvolio.api.exceptions
         {
         }
 
+        public APIException(string message, java.lang.Exception e, int mask, DefaultConstructorMarker marker) : this(message, (mask & 2) != 0 ? null : e)
+        {
+        }
+
         static APIException()
         {
             CompanionInstance = new APIException.ExceptionCompanion(null);

@@ -19,6 +19,10 @@ namespace com.calvolio.api.exceptions
         {
         }
 
+        public APIResourceException(string message, java.lang.Exception e, int mask, DefaultConstructorMarker marker) : this(message, (mask & 2) != 0 ? null : e)
+        {
+        }
+
         public void setResponseBody(string responseBody)
         {
             this.responseBody = responseBody;

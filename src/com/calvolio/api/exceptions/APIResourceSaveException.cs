@@ -153,13 +153,13 @@ namespace com.calvolio.api.exceptions {
                 catch (global::org.json.JSONException) {
                     responseString = "(no \"Response\" block in JSON response data)";
                 }
-                global::com.calvolio.api.@internal.Logging.logMessage(com.calvolio.api.@internal.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.@internal.Logging.DEBUG, "Creating APIResourceSaveException with Response ({0}):\n{1}", new string[] {
+                com.calvolio.api.Logging.logMessage(com.calvolio.api.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.Logging.DEBUG, "Creating APIResourceSaveException with Response ({0}):\n{1}", new string[] {
                             java.lang.String.valueOf(response.getStatus()),
                             responseString});
-                response.dumpResponseHeadersToLog(com.calvolio.api.@internal.Logging.TRACE);
+                response.dumpResponseHeadersToLog(com.calvolio.api.Logging.TRACE);
             }
             else {
-                com.calvolio.api.@internal.Logging.logMessage(com.calvolio.api.@internal.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.@internal.Logging.DEBUG, "Created APIResourceSaveException with NULL Response", new string[] {
+                com.calvolio.api.Logging.logMessage(com.calvolio.api.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.Logging.DEBUG, "Created APIResourceSaveException with NULL Response", new string[] {
                             });
             }
         }
@@ -186,7 +186,7 @@ namespace com.calvolio.api.exceptions {
                 errorMessage = "(null exception)";
             }
             this.setResponseErrorMessage(errorMessage);
-            com.calvolio.api.@internal.Logging.logMessage(com.calvolio.api.@internal.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.@internal.Logging.DEBUG, "Creating APIResourceSaveException with Exception ({0})", new string[] {
+            com.calvolio.api.Logging.logMessage(com.calvolio.api.Logging.ROOT, "APIResourceSaveException", "", com.calvolio.api.Logging.DEBUG, "Creating APIResourceSaveException with Exception ({0})", new string[] {
                         errorMessage});
         }
         

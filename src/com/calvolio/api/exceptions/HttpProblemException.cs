@@ -57,6 +57,10 @@ namespace com.calvolio.api.exceptions {
                 base(message, e) {
         }
 
+        public HttpProblemException(string message, int responseStatus, global::java.lang.Exception e, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker) : 
+                this(message, responseStatus, (mask & 4) != 0 ? null : e) {
+        }
+
         static HttpProblemException() {
             global::com.calvolio.api.exceptions.APIException.InitializeClass();
             global::com.calvolio.api.exceptions.HttpProblemException.CompanionInstance4 = new HttpProblemCompanion(null);

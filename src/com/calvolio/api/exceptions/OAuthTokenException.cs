@@ -54,6 +54,11 @@ namespace com.calvolio.api.exceptions {
         public OAuthTokenException(string message, global::java.lang.Exception e) : 
                 base(message, e) {
         }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public OAuthTokenException(string message, global::java.lang.Exception e, int mask, global::kotlin.jvm.@internal.DefaultConstructorMarker marker) : 
+                this(message, (mask & 2) != 0 ? null : e) {
+        }
 
         static OAuthTokenException() {
             global::com.calvolio.api.exceptions.OAuthTokenException.CompanionInstance = new OAuthTokenCompanion(null);

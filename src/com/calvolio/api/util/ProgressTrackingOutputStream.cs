@@ -163,6 +163,13 @@ namespace com.calvolio.api.util
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public ProgressTrackingOutputStream(OutputStream @out, int bufferSize, int defaultsMask, DefaultConstructorMarker marker)
+			: this(@out, ((defaultsMask & 2) != 0) ? DEFAULT_BUFFERSIZE : bufferSize)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ProgressTrackingOutputStream(OutputStream @out)
 			: this(@out, 0, 2, null)
 		{
