@@ -99,48 +99,48 @@ namespace CalvoLio.StandIn
                     var folder = e;
                     switch (a)
                     {
-                        case null: return Object(c, "Folder", e, folder != root);
+                        case null: return Stored(c, "Folder", e, folder != root);
                         case "folders": return List(c, UriOf(e, "Folder") + "!folders", "Folder", e.Children.Where(ch => ch.Kind == "Folder"), "Folder", v => CreateIn(c, folder, "Folder", v));
                         case "albums": return List(c, UriOf(e, "Folder") + "!albums", "Album", e.Children.Where(ch => ch.Kind == "Album"), "Album", v => CreateIn(c, folder, "Album", v));
                         case "pages": return List(c, UriOf(e, "Folder") + "!pages", "Page", e.Children.Where(ch => ch.Kind == "Page"), "Page", v => CreateIn(c, folder, "Page", v));
                     }
                     break;
                 case "album" when (e = Find("Album", s.ElementAtOrDefault(1))) != null:
-                    if (s.Length == 2 && a == null) return Object(c, "Album", e, true);
+                    if (s.Length == 2 && a == null) return Stored(c, "Album", e, true);
                     if (s.Length == 2 && a == "images") return List(c, UriOf(e, "Album") + "!images", "AlbumImage", e.Children, null, null);
                     var albumImage = s.Length == 4 && s[2] == "image" && a == null ? FindImage(s[3]) : null;
-                    if (albumImage != null && albumImage.Parent == e) return Object(c, "AlbumImage", albumImage, true);
+                    if (albumImage != null && albumImage.Parent == e) return Stored(c, "AlbumImage", albumImage, true);
                     break;
                 case "image" when s.Length == 2 && a == null && (e = FindImage(s[1])) != null:
-                    return Object(c, "Image", e, true);
+                    return Stored(c, "Image", e, true);
                 case "node" when s.Length == 2 && nodes.TryGetValue(s[1], out e):
-                    if (a == null) return Object(c, "Node", e, e != root);
+                    if (a == null) return Stored(c, "Node", e, e != root);
                     if (a == "children") return List(c, UriOf(e, "Node") + "!children", "Node", e.Children.Where(ch => ch.NodeId != null), null, null);
                     break;
                 case "page" when (e = Find("Page", s.ElementAtOrDefault(1))) != null:
                     var page = e;
-                    if (s.Length == 2 && a == null) return Object(c, "Page", e, true);
+                    if (s.Length == 2 && a == null) return Stored(c, "Page", e, true);
                     if (s.Length == 2 && a == "assets")
                         return List(c, UriOf(e, "Page") + "!assets", "Asset", e.Children, "Asset", v =>
                         {
                             var image = ImageFromUri((string)v["ImageUri"]);
                             if (image == null) return Reply.Error(400, "Bad Request: ImageUri names no image.");
-                            var asset = Add(new Entity { Kind = "Asset", Parent = page, Image = image });
-                            page.Children.Add(asset);
+                            var added = Add(new Entity { Kind = "Asset", Parent = page, Image = image });
+                            page.Children.Add(added);
                             page.Modified = DateTime.UtcNow;
-                            return Created(c, asset, "Asset");
+                            return Created(c, added, "Asset");
                         });
                     var asset = s.Length == 4 && s[2] == "asset" && a == null ? page.Children.FirstOrDefault(ch => ch.Key == s[3]) : null;
-                    if (asset != null) return Object(c, "Asset", asset, true);
+                    if (asset != null) return Stored(c, "Asset", asset, true);
                     break;
                 case "story" when s.Length == 2 && a == null && (e = Find("Story", s[1])) != null:
-                    return Object(c, "Story", e, true);
+                    return Stored(c, "Story", e, true);
             }
             return Reply.Error(404, "Not Found: " + c.Path);
         }
 
         // GET, PATCH, DELETE and OPTIONS of a stored entity seen as the given type.
-        private Reply Object(Call c, string type, Entity e, bool deletable)
+        private Reply Stored(Call c, string type, Entity e, bool deletable)
         {
             string uri = UriOf(e, type);
             return One(c, type, uri, () =>
