@@ -1,7 +1,10 @@
 using System;
+using System.IO;
 using System.Net.Http;
 using CalvoLio.StandIn;
 using com.calvolio.api;
+using com.calvolio.api.resource;
+using org.json;
 using org.scribe.builder.api;
 using org.scribe.model;
 using org.scribe.oauth;
@@ -56,6 +59,43 @@ namespace CalvoLio.Api.Tests
                 if (pair.StartsWith("oauth_verifier=", StringComparison.Ordinal)) return Uri.UnescapeDataString(pair.Substring(15));
             }
             throw new InvalidOperationException("no verifier on the authorize page");
+        }
+
+        public static java.util.Map Map(params string[] keysAndValues)
+        {
+            var map = new java.util.HashMap();
+            for (int i = 0; i < keysAndValues.Length; i += 2) map.put(keysAndValues[i], keysAndValues[i + 1]);
+            return map;
+        }
+
+        // A new album of the user's, saved with a title (in a folder, when a path is given).
+        public AlbumResource NewAlbum(string title, string folderPath = null)
+        {
+            var data = Map(APIResource.NEW_RESOURCE_USER_NICKNAME_KEY, Nick);
+            if (folderPath != null) data.put(APIResource.NEW_RESOURCE_FOLDER_PATH_KEY, folderPath);
+            var album = (AlbumResource)APIResource.Factory.newResourceOfType("Album", Config, data);
+            album.set("Title", title);
+            Assert.True(album.save(), album.getLastSaveException()?.getMessage());
+            return album;
+        }
+
+        // A 1x1 PNG uploaded into the album.
+        public ImageResource Upload(AlbumResource album, string fileName = "pixel.png")
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".png");
+            File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC"));
+            var image = (ImageResource)APIResource.Factory.newResourceOfType("Image", Config,
+                Map(APIResource.NEW_RESOURCE_ALBUM_URI_KEY, album.get("Uri"), APIResource.NEW_RESOURCE_FILE_NAME_KEY, fileName));
+            image.setMsWaitBetweenProcessingChecks(10);
+            Assert.True(image.save(new java.io.File(path)), image.getLastSaveException()?.getMessage());
+            File.Delete(path);
+            return image;
+        }
+
+        // A signed request with a JSON body, as a caller builds one.
+        public APIResponse Send(string uri, APIRequest.APIRequestMethod method, JSONObject body)
+        {
+            return new APIRequest.BuilderWithUri(uri).setConfig(Config).setMethod(method).addParameters(APIResource.GetSharedDefaultParameters()).setPayload(body).build().execute();
         }
 
         public void Dispose() => Server.Dispose();

@@ -362,9 +362,7 @@ namespace com.calvolio.api
 					return this.apiUri;
 				}
 				APIUri.Builder builder = new APIUri.Builder(this.getConfig());
-				// A URI that an APIUri gave back (a resource's or a page's) already holds the base.
-				bool absolute = this.treatAsAbsolute || this.uri.StartsWith(builder.getApi().getBaseUriForConfig(this.getConfig()), System.StringComparison.OrdinalIgnoreCase);
-				return (absolute ? builder.setAbsoluteUrl(this.uri) : builder.setRelativeUrl(this.uri)).build();
+				return (this.treatAsAbsolute ? builder.setAbsoluteUrl(this.uri) : builder.setRelativeUrl(this.uri)).build();
 			}
 		}
 

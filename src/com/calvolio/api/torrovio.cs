@@ -113,7 +113,7 @@ string uri3 = obj0.getUri();
 global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)uri3);
 string id = global::java.lang.String.instancehelper_toLowerCase(uri3);
 global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue((object)id, "(this as java.lang.String).toLowerCase()");
-if (obj0.getTreatAsAbsolute() || APIUri.CALVOLIO_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(id)))
+if (obj0.getTreatAsAbsolute() || APIUri.CALVOLIO_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(id)) || id.StartsWith(global::java.lang.String.instancehelper_toLowerCase(baseUriForConfig), global::System.StringComparison.Ordinal))
 {
 this.mUriString = obj0.getUri();
 }
