@@ -1,10 +1,8 @@
 // Stand-in for the Kotlin string functions the code calls (kotlin.text.StringsKt and its parts,
 // with the renamed $default forms cyx and czc) and kotlin.text.Regex, which takes Java's regex
-// syntax and hands on to .NET's Regex.
+// syntax and hands on to java.util.regex.
 using System;
 using System.Linq;
-using System.Text;
-using System.Text.RegularExpressions;
 
 namespace kotlin.text
 {
@@ -76,99 +74,26 @@ namespace kotlin.text
         private StringsKt() { }
     }
 
+    // Kotlin's Regex takes Java's pattern and replacement syntax, so it hands on to java.util.regex.
     public sealed class Regex : java.lang.Object
     {
-        private readonly string pattern;
-        private readonly System.Text.RegularExpressions.Regex regex;
-        private readonly System.Text.RegularExpressions.Regex whole;
+        private readonly java.util.regex.Pattern pattern;
 
         public Regex(string pattern)
         {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(pattern, "pattern");
-            this.pattern = pattern;
-            string net = toNet(pattern);
-            regex = new System.Text.RegularExpressions.Regex(net, RegexOptions.CultureInvariant);
-            whole = new System.Text.RegularExpressions.Regex("\\A(?:" + net + ")\\z", RegexOptions.CultureInvariant);
+            this.pattern = java.util.regex.Pattern.compile(pattern);
         }
 
         // True when the whole input matches.
-        public bool matches(java.lang.CharSequence input) => whole.IsMatch(input.ToString());
+        public bool matches(java.lang.CharSequence input) => pattern.matcher(input).matches();
 
-        // Every match replaced; in the replacement, $n and ${name} insert a group and a backslash
-        // takes the next character literally, as in Java.
         public string replace(java.lang.CharSequence input, string replacement)
         {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(replacement, "replacement");
-            return regex.Replace(input.ToString(), m => expand(m, replacement));
+            return pattern.matcher(input).replaceAll(replacement);
         }
 
-        public override string toString() => pattern;
-
-        // Java quotes a literal run as \Q...\E, which .NET lacks; other syntax is shared.
-        private static string toNet(string p)
-        {
-            var b = new StringBuilder();
-            for (int i = 0; i < p.Length; i++)
-            {
-                if (p[i] == '\\' && i + 1 < p.Length && p[i + 1] == 'Q')
-                {
-                    int end = p.IndexOf("\\E", i + 2, StringComparison.Ordinal);
-                    if (end < 0) end = p.Length;
-                    b.Append(System.Text.RegularExpressions.Regex.Escape(p.Substring(i + 2, end - i - 2)));
-                    i = end + 1;
-                }
-                else if (p[i] == '\\' && i + 1 < p.Length)
-                {
-                    b.Append(p, i++, 2);
-                }
-                else
-                {
-                    b.Append(p[i]);
-                }
-            }
-            return b.ToString();
-        }
-
-        private static string expand(Match m, string r)
-        {
-            var b = new StringBuilder();
-            for (int i = 0; i < r.Length; i++)
-            {
-                if (r[i] == '\\')
-                {
-                    if (++i == r.Length) throw new java.lang.IllegalArgumentException("character to be escaped is missing");
-                    b.Append(r[i]);
-                }
-                else if (r[i] == '$')
-                {
-                    if (++i == r.Length) throw new java.lang.IllegalArgumentException("Illegal group reference: group index is missing");
-                    Group g;
-                    if (r[i] == '{')
-                    {
-                        int end = r.IndexOf('}', i);
-                        if (end < 0) throw new java.lang.IllegalArgumentException("named capturing group is missing trailing '}'");
-                        string name = r.Substring(i + 1, end - i - 1);
-                        if (!m.Groups.TryGetValue(name, out g)) throw new java.lang.IllegalArgumentException("No group with name {" + name + "}");
-                        i = end;
-                    }
-                    else
-                    {
-                        if (!char.IsAsciiDigit(r[i])) throw new java.lang.IllegalArgumentException("Illegal group reference");
-                        int n = r[i] - '0';
-                        // Further digits belong to the reference only while they name an existing group.
-                        while (i + 1 < r.Length && char.IsAsciiDigit(r[i + 1]) && n * 10 + (r[i + 1] - '0') < m.Groups.Count)
-                            n = n * 10 + (r[++i] - '0');
-                        if (n >= m.Groups.Count) throw new java.lang.IndexOutOfBoundsException("No group " + n);
-                        g = m.Groups[n];
-                    }
-                    if (g.Success) b.Append(g.Value);
-                }
-                else
-                {
-                    b.Append(r[i]);
-                }
-            }
-            return b.ToString();
-        }
+        public override string toString() => pattern.pattern();
     }
 }
