@@ -1,4 +1,5 @@
 using ikvm.@internal;
+using ikvm.lang;
 using java.lang;
 using java.lang.annotation;
 using java.util;
