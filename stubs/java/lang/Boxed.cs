@@ -157,17 +157,9 @@ namespace java.lang
     {
         public Character(char value) : base(value) { }
         public static Character valueOf(char c) => new Character(c);
-        public char charValue() => value;
         public override string toString() => value.ToString();
         public override double doubleValue() => value;
         public override long longValue() => value;
-        public static bool isWhitespace(char c) => char.IsWhiteSpace(c);
-        public static bool isDigit(char c) => char.IsDigit(c);
-        public static bool isLetter(char c) => char.IsLetter(c);
-        public static bool isLetterOrDigit(char c) => char.IsLetterOrDigit(c);
-        public static bool isUpperCase(char c) => char.IsUpper(c);
-        public static char toUpperCase(char c) => char.ToUpperInvariant(c);
-        public static char toLowerCase(char c) => char.ToLowerInvariant(c);
         public static implicit operator char(Character c) => c.value;
     }
 }

@@ -24,10 +24,6 @@ namespace java.lang
         Appendable Appendable.append(CharSequence csq) => append(csq);
 
         public int length() => builder.Length;
-        public char charAt(int index) => builder[index];
-        public StringBuilder insert(int offset, string s) { builder.Insert(offset, s); return this; }
-        public StringBuilder deleteCharAt(int index) { builder.Remove(index, 1); return this; }
-        public void setLength(int length) { builder.Length = length; }
         public override string toString() => builder.ToString();
     }
 
@@ -48,17 +44,11 @@ namespace java.lang
         public static int abs(int a) => a < 0 ? -a : a;
         public static long abs(long a) => a < 0 ? -a : a;
         public static double abs(double a) => global::System.Math.Abs(a);
-        public static int max(int a, int b) => global::System.Math.Max(a, b);
-        public static long max(long a, long b) => global::System.Math.Max(a, b);
-        public static int min(int a, int b) => global::System.Math.Min(a, b);
-        public static long min(long a, long b) => global::System.Math.Min(a, b);
     }
 
     public static class System
     {
         public static long currentTimeMillis() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-        public static string getProperty(string key) => key == "line.separator" ? "\n" : null;
-        public static void arraycopy(Array src, int srcPos, Array dest, int destPos, int length) => Array.Copy(src, srcPos, dest, destPos, length);
     }
 
     public sealed class Thread : Object

@@ -27,8 +27,6 @@ namespace java.lang
 
         public static string instancehelper_toString(object obj) => String.valueOf(obj);
 
-        public static bool instancehelper_equals(object obj, object other) => obj.Equals(other);
-
         public static int instancehelper_hashCode(object obj) => obj is string s ? String.hashCodeOf(s) : obj.GetHashCode();
 
         public static Class instancehelper_getClass(object obj) => Class.forType(obj.GetType());
@@ -53,11 +51,7 @@ namespace java.lang
             return name.Replace('+', '$');
         }
 
-        public string getSimpleName() => type.Name;
-
         public Package getPackage() => new Package(type.Namespace ?? "");
-
-        public bool isInstance(object obj) => obj != null && type.IsInstanceOfType(obj);
 
         public override string toString() => (type.IsInterface ? "interface " : "class ") + getName();
     }
@@ -124,11 +118,6 @@ namespace java.lang
     public interface Appendable
     {
         Appendable append(CharSequence csq);
-    }
-
-    public interface Runnable
-    {
-        void run();
     }
 
     // IKVM passes Java's CharSequence as a struct around any object that is a string or holds one.

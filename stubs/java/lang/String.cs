@@ -44,54 +44,11 @@ namespace java.lang
             return h;
         }
 
-        // Java's Formatter for the conversions the callers use: %s, %d, %f, %x, %%, %n, with
-        // optional argument index, flags, width and precision.
+        // Java's Formatter for the conversions the callers use: %s and %%.
         public static string format(string format, params object[] args)
         {
-            var result = new global::System.Text.StringBuilder();
             int next = 0;
-            var spec = new global::System.Text.RegularExpressions.Regex(@"%(\d+\$)?([-#+ 0,(]*)(\d+)?(\.\d+)?([a-zA-Z%])");
-            int last = 0;
-            foreach (global::System.Text.RegularExpressions.Match m in spec.Matches(format))
-            {
-                result.Append(format, last, m.Index - last);
-                last = m.Index + m.Length;
-                char conversion = m.Groups[5].Value[0];
-                if (conversion == '%') { result.Append('%'); continue; }
-                if (conversion == 'n') { result.Append('\n'); continue; }
-                object arg = m.Groups[1].Success ? args[int.Parse(m.Groups[1].Value.TrimEnd('$')) - 1] : args[next++];
-                string flags = m.Groups[2].Value;
-                int precision = m.Groups[4].Success ? int.Parse(m.Groups[4].Value.Substring(1)) : -1;
-                string text;
-                switch (char.ToLowerInvariant(conversion))
-                {
-                    case 'd':
-                        text = global::System.Convert.ToInt64(arg).ToString(flags.Contains(",") ? "N0" : "D", CultureInfo.InvariantCulture);
-                        break;
-                    case 'f':
-                        text = global::System.Convert.ToDouble(arg).ToString((flags.Contains(",") ? "N" : "F") + (precision < 0 ? 6 : precision), CultureInfo.InvariantCulture);
-                        break;
-                    case 'x':
-                        text = global::System.Convert.ToInt64(arg).ToString("x", CultureInfo.InvariantCulture);
-                        break;
-                    case 'b':
-                        text = arg == null ? "false" : arg is bool b ? valueOf(b) : "true";
-                        break;
-                    default:
-                        text = valueOf(arg);
-                        if (precision >= 0 && text.Length > precision) text = text.Substring(0, precision);
-                        break;
-                }
-                if (char.IsUpper(conversion)) text = text.ToUpperInvariant();
-                if (m.Groups[3].Success)
-                {
-                    int width = int.Parse(m.Groups[3].Value);
-                    text = flags.Contains("-") ? text.PadRight(width) : text.PadLeft(width, flags.Contains("0") ? '0' : ' ');
-                }
-                result.Append(text);
-            }
-            result.Append(format, last, format.Length - last);
-            return result.ToString();
+            return global::System.Text.RegularExpressions.Regex.Replace(format, "%[s%]", m => m.Value == "%%" ? "%" : valueOf(args[next++]));
         }
 
         public static int instancehelper_length(string s) => s.Length;
@@ -111,8 +68,6 @@ namespace java.lang
 
         public static bool instancehelper_startsWith(string s, string prefix) => s.StartsWith(prefix, global::System.StringComparison.Ordinal);
 
-        public static bool instancehelper_endsWith(string s, string suffix) => s.EndsWith(suffix, global::System.StringComparison.Ordinal);
-
         public static string instancehelper_substring(string s, int beginIndex) => s.Substring(beginIndex);
 
         public static string instancehelper_substring(string s, int beginIndex, int endIndex) => s.Substring(beginIndex, endIndex - beginIndex);
@@ -120,8 +75,6 @@ namespace java.lang
         public static string instancehelper_toLowerCase(string s) => s.ToLowerInvariant();
 
         public static string instancehelper_toLowerCase(string s, java.util.Locale locale) => s.ToLowerInvariant();
-
-        public static string instancehelper_toUpperCase(string s) => s.ToUpperInvariant();
 
         // Java's trim removes every character up to U+0020 from both ends.
         public static string instancehelper_trim(string s)

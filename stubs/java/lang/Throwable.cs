@@ -20,15 +20,12 @@ namespace java.lang
             string name = Class.forType(GetType()).getName();
             return message != null ? name + ": " + message : name;
         }
-        public void printStackTrace() => global::System.Console.Error.WriteLine(this.ToString() + "\n" + StackTrace);
         public override string Message => getMessage() ?? "";
         public override string ToString() => toString();
 
         public static string instancehelper_getMessage(global::System.Exception e) => e is Throwable t ? t.getMessage() : e.Message;
         public static string instancehelper_getLocalizedMessage(global::System.Exception e) => e is Throwable t ? t.getLocalizedMessage() : e.Message;
-        public static global::System.Exception instancehelper_getCause(global::System.Exception e) => e is Throwable t ? t.getCause() : e.InnerException;
         public static string instancehelper_toString(global::System.Exception e) => e is Throwable t ? t.toString() : e.GetType().FullName + ": " + e.Message;
-        public static void instancehelper_printStackTrace(global::System.Exception e) => global::System.Console.Error.WriteLine(e.ToString());
     }
 
     public class Exception : Throwable
