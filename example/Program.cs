@@ -14,6 +14,11 @@ public static class Program
 {
     private sealed class ProgressLine : UploadStreamObserver
     {
+        public override void streamFirstWrite(long expectedLength)
+        {
+            Console.Write("  uploading " + expectedLength + " bytes");
+        }
+
         public override void streamBytesWritten(long count, long expectedLength)
         {
             Console.Write("\r  uploaded " + count + " of " + expectedLength + " bytes");
@@ -21,7 +26,7 @@ public static class Program
 
         public override void allBytesWritten(long count)
         {
-            Console.WriteLine("\r  uploaded all " + count + " bytes");
+            Console.WriteLine(", all " + count + " written");
         }
     }
 
@@ -59,17 +64,17 @@ public static class Program
 
             var album = (AlbumResource)APIResource.Factory.newResourceOfType("Album", config, Map(APIResource.NEW_RESOURCE_USER_NICKNAME_KEY, nick));
             album.set("Title", "Example album");
-            Check(album.save(), album);
+            Check(album.save(), album, "create album");
             Console.WriteLine("created album " + album.getUri());
 
             var image = (ImageResource)APIResource.Factory.newResourceOfType("Image", config,
                 Map(APIResource.NEW_RESOURCE_ALBUM_URI_KEY, album.getUri().uriString(), APIResource.NEW_RESOURCE_FILE_NAME_KEY, System.IO.Path.GetFileName(args[1])));
             image.set("Title", "Example image");
-            Check(image.save(new java.io.File(args[1]), new ProgressLine()), image);
-            Console.WriteLine("uploaded image " + image.getUri());
+            Check(image.save(new java.io.File(args[1]), new ProgressLine()), image, "upload image");
+            Console.WriteLine("uploaded image " + image.get("FileName") + " (" + image.get("Format") + ", " + image.get("Title") + ") " + image.getUri());
 
             album.set("Title", "Example album, renamed");
-            Check(album.save(), album);
+            Check(album.save(), album, "rename album");
             Console.WriteLine("album title now: " + album.get("Title"));
 
             foreach (APIResource item in APIResource.Factory.INSTANCE.resourcesFromUri(config, album.getUriByName("AlbumImages").uriString()))
@@ -77,7 +82,7 @@ public static class Program
                 Console.WriteLine("  album image: " + item.get("FileName") + " " + item.getUri());
             }
 
-            Check(album.delete(), album);
+            Check(album.delete(), album, "delete album");
             Console.WriteLine("deleted album");
             return 0;
         }
@@ -95,12 +100,14 @@ public static class Program
         return map;
     }
 
-    private static void Check(bool ok, APIResource resource)
+    private static void Check(bool ok, APIResource resource, string step)
     {
         if (!ok)
         {
             var e = resource.getLastSaveException();
-            throw new Exception(e == null ? "the server refused the change" : e.getMessage());
+            // A refused upload carries the server's code and message; other refusals keep the server's body.
+            throw new Exception(step + ": " + (e == null ? "the server refused it"
+                : "code " + e.getErrorCode() + ", " + (e.isNonspecificCause() ? e.getResponseBody() : e.getMessage())));
         }
     }
 }

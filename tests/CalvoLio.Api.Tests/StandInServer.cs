@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.IO.Compression;
+using System.Linq;
 using System.Net.Http;
+using System.Text;
 using CalvoLio.StandIn;
 using com.calvolio.api;
 using com.calvolio.api.resource;
@@ -79,11 +82,43 @@ namespace CalvoLio.Api.Tests
             return album;
         }
 
-        // A 1x1 PNG uploaded into the album.
+        // A 1x1 grey PNG with a comment that makes it longer than the library's 8192-byte write buffer.
+        public static readonly byte[] Png = MakePng();
+
+        private static byte[] MakePng()
+        {
+            var png = new MemoryStream();
+            png.Write(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10 });
+            Chunk(png, "IHDR", new byte[] { 0, 0, 0, 1, 0, 0, 0, 1, 8, 0, 0, 0, 0 });
+            Chunk(png, "tEXt", Encoding.ASCII.GetBytes("Comment\0" + new string('x', 9000)));
+            var pixels = new MemoryStream();
+            using (var zlib = new ZLibStream(pixels, CompressionLevel.Optimal)) zlib.Write(new byte[] { 0, 0x80 });
+            Chunk(png, "IDAT", pixels.ToArray());
+            Chunk(png, "IEND", new byte[0]);
+            return png.ToArray();
+        }
+
+        private static void Chunk(Stream png, string type, byte[] data)
+        {
+            byte[] typeAndData = Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+            uint crc = 0xFFFFFFFF;
+            foreach (byte b in typeAndData)
+            {
+                crc ^= b;
+                for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
+            }
+            png.Write(BigEndian((uint)data.Length));
+            png.Write(typeAndData);
+            png.Write(BigEndian(~crc));
+        }
+
+        private static byte[] BigEndian(uint n) => new[] { (byte)(n >> 24), (byte)(n >> 16), (byte)(n >> 8), (byte)n };
+
+        // The PNG uploaded into the album.
         public ImageResource Upload(AlbumResource album, string fileName = "pixel.png")
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".png");
-            File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGP4z8AAAAMBAQDJ/pLvAAAAAElFTkSuQmCC"));
+            File.WriteAllBytes(path, Png);
             var image = (ImageResource)APIResource.Factory.newResourceOfType("Image", Config,
                 Map(APIResource.NEW_RESOURCE_ALBUM_URI_KEY, album.get("Uri"), APIResource.NEW_RESOURCE_FILE_NAME_KEY, fileName));
             image.setMsWaitBetweenProcessingChecks(10);

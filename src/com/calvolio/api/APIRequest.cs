@@ -128,6 +128,7 @@ namespace com.calvolio.api
 		{
 			java.io.File file = this.payloadFile;
 			Intrinsics.checkNotNull(file);
+			java.io.FileInputStream input = new java.io.FileInputStream(file);
 			java.net.HttpURLConnection connection = (java.net.HttpURLConnection)new java.net.URL(this.getCompleteUrl()).openConnection();
 			this.wrapSetConnection(connection);
 			connection.setRequestMethod(this.getVerb().name());
@@ -136,7 +137,6 @@ namespace com.calvolio.api
 			ProgressTrackingOutputStream output = new ProgressTrackingOutputStream(connection.getOutputStream());
 			output.setExpectedLength(file.length());
 			output.setStreamObserver(this.uploadObserver);
-			java.io.FileInputStream input = new java.io.FileInputStream(file);
 			try
 			{
 				byte[] buffer = new byte[8192];
