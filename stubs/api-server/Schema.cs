@@ -39,7 +39,7 @@ namespace CalvoLio.StandIn
             Parameters(type).OfType<JsonObject>().FirstOrDefault(p => (string)p["Name"] == name);
 
         // The Options of an object of the type: its methods, and its fields under each method
-        // that sends fields; null when the type takes no fields (a read-only type).
+        // that sends fields.
         public JsonObject OptionsFor(string type, Func<string, bool> allowed)
         {
             var methods = new JsonArray();
@@ -50,7 +50,9 @@ namespace CalvoLio.StandIn
                 if ((m == "POST" || m == "PUT" || m == "PATCH") && Parameters(type).Count > 0)
                     parameters[m] = Parameters(type).DeepClone();
             }
-            return parameters.Count == 0 ? null : new JsonObject { ["Methods"] = methods, ["Parameters"] = parameters };
+            var options = new JsonObject { ["Methods"] = methods };
+            if (parameters.Count > 0) options["Parameters"] = parameters;
+            return options;
         }
 
         // The Options of a list that creates objects of the type by POST.

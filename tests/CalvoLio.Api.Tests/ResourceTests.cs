@@ -81,6 +81,7 @@ namespace CalvoLio.Api.Tests
 
             Assert.Equal("Fetched", new AlbumResource(s.Config, albumKey).get("Title"));
             Assert.Equal(image.get("ImageKey"), new ImageResource(s.Config, image.get("ImageKey")).get("ImageKey"));
+            Assert.Equal(Resource.Type.User, new UserResource(s.Config, StandInServer.Nick).getResourceType());
             Assert.Equal("/api/v2/user/" + StandInServer.Nick + "!profile", new UserProfileResource(s.Config, StandInServer.Nick).get("Uri"));
             FolderResource root = new FolderResource(s.Config, StandInServer.Nick);
             Assert.Equal("/api/v2/folder/user/" + StandInServer.Nick, root.get("Uri"));
@@ -231,26 +232,34 @@ namespace CalvoLio.Api.Tests
         {
             AlbumResource album = new AlbumResource(s.Config, s.NewAlbum("Kept").get("AlbumKey"));
             album.setLocal("Note", "local");
+            UserResource user = new UserResource(s.Config, StandInServer.Nick);
             var bytes = new java.io.ByteArrayOutputStream();
             var output = new java.io.ObjectOutputStream(bytes);
             output.writeObject(album);
+            output.writeObject(user);
             output.close();
 
             // URIs read back without a config are built on the empty config's API.
             APIUri.SetEmptyConfig(s.Config);
             AlbumResource copy;
+            UserResource userCopy;
             try
             {
-                copy = (AlbumResource)new java.io.ObjectInputStream(new java.io.ByteArrayInputStream(bytes.toByteArray())).readObject();
+                var input = new java.io.ObjectInputStream(new java.io.ByteArrayInputStream(bytes.toByteArray()));
+                copy = (AlbumResource)input.readObject();
+                userCopy = (UserResource)input.readObject();
             }
             finally
             {
                 APIUri.SetEmptyConfig(null);
             }
             copy.setConfig(s.Config);
+            userCopy.setConfig(s.Config);
             Assert.Equal("Kept", copy.get("Title"));
             Assert.Equal("local", copy.getLocal("Note"));
             Assert.Equal(album.getUri().uriString(), copy.getUri().uriString());
+            Assert.Equal(user.get("Name"), userCopy.get("Name"));
+            Assert.Equal(user.getUri().uriString(), userCopy.getUri().uriString());
             Assert.True(copy.set("Title", "Kept and saved"));
             Assert.True(copy.save(), copy.getLastSaveException()?.getMessage());
             Assert.Equal("Kept and saved", new AlbumResource(s.Config, album.get("AlbumKey")).get("Title"));

@@ -13,6 +13,7 @@ namespace com.calvolio.api.resource
 		{
 			Intrinsics.checkNotNullParameter(config, "config");
 			Intrinsics.checkNotNullParameter(userNickName, "userNickName");
+			resourceType = Resource.Type.UserValue;
 		}
 
 		public UserResource(Config config, string userNickName, Map customHeaders, List customParams, int mask, DefaultConstructorMarker marker)
