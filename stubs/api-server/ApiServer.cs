@@ -208,6 +208,8 @@ namespace CalvoLio.StandIn
                 if (call.Body == null) call.BodyError = "the body is not a JSON object.";
             }
             call.Body ??= new JsonObject();
+            if (form)
+                foreach (var pair in signed.FormBody) call.Body[pair.Key] = pair.Value;
             return resources.Handle(call);
         }
 

@@ -70,6 +70,13 @@ namespace CalvoLio.Api.Tests
                 Assert.True(response.succeeded(), response.getBodyString());
                 Assert.Equal("Ada Lovelace", ((JSONObject)response.getResponseLocator()).getString("Name"));
             }
+
+            // Parameters of a POST with no payload go as a form body, taken as the album's fields.
+            var title = new java.util.ArrayList();
+            title.add(new APIRequestParam("Title", "Sent as a form"));
+            APIResponse created = new APIRequest.BuilderWithUri("/api/v2/folder/user/" + StandInServer.Nick + "!albums").setConfig(s.Config).setMethod(APIRequest.APIRequestMethod.Post).addParameters(title).build().execute();
+            Assert.True(created.succeeded(), created.getBodyString());
+            Assert.Equal("Sent as a form", ((JSONObject)created.getResponseLocator()).getString("Title"));
         }
 
         [Fact]
