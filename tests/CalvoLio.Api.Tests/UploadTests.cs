@@ -48,7 +48,7 @@ namespace CalvoLio.Api.Tests
         {
             AlbumResource album = s.NewAlbum("Uploads");
             ImageResource image = NewImage(album);
-            image.setStringArray("KeywordsArray", new[] { "red", "dot" });
+            image.setStringArray("KeywordsArray", new[] { "crème", "brûlée" });
             var observer = new Observer();
 
             Assert.True(image.save(new java.io.File(path), observer), image.getLastSaveException()?.getMessage());
@@ -58,7 +58,9 @@ namespace CalvoLio.Api.Tests
             Assert.Equal(StandInServer.Png.Length, observer.All);
             Assert.False(image.getBoolean("Processing", java.lang.Boolean.TRUE).booleanValue());
             Assert.Equal("Tiny", image.get("Title"));
-            Assert.Equal(new[] { "red", "dot" }, image.getArray("KeywordsArray"));
+            Assert.Equal(new[] { "crème", "brûlée" }, image.getArray("KeywordsArray"));
+            Assert.False(image.hasChanges());
+            Assert.Equal(0, image.changes().length());
             Assert.Equal("x.png", image.get("FileName"));
             Assert.Matches("/api/v2/image/[^/]+$", image.getUri().uriString());
             APIResource[] listed = APIResource.Factory.INSTANCE.resourcesFromUri(s.Config, album.getUriByName("AlbumImages").uriString());

@@ -305,7 +305,10 @@ namespace com.calvolio.api.resource
                     }
                     else
                     {
-                        return waitForProcessingAndUpdateResource();
+                        bool updated = waitForProcessingAndUpdateResource();
+                        setNew(false);
+                        mUpdatedDataJson = new org.json.JSONObject();
+                        return updated;
                     }
                 }
             }
@@ -448,7 +451,7 @@ namespace com.calvolio.api.resource
 					    }
 					    object obj4 = HEADER_CONTENT_FIELDS.get(KEYWORDS);
 					    kotlin.jvm.@internal.Intrinsics.checkNotNull(obj4);
-					    map.put(obj4, sb.toString().Substring(1));
+					    map.put(obj4, com.calvolio.api.util.APIUtils.getEncodedHeaderVal(sb.toString().Substring(1)));
 				    }
 			    }
 		    }
