@@ -274,6 +274,7 @@ namespace com.calvolio.api.resource
             Logging.logMessage(Logging.ROOT, "ImageResource", "updatePostSave()", Logging.TRACE, "...response from save ({0}) {1}",
                     new string[] { java.lang.String.valueOf(response.getStatus()), response.getBodyString() });
             mImageFileToUpload = null;
+            bool updated = true;
             org.json.JSONObject imageJson = response.getImageUploadResponseImageJson();
             if (imageJson != null)
             {
@@ -305,16 +306,13 @@ namespace com.calvolio.api.resource
                     }
                     else
                     {
-                        bool updated = waitForProcessingAndUpdateResource();
-                        setNew(false);
-                        mUpdatedDataJson = new org.json.JSONObject();
-                        return updated;
+                        updated = waitForProcessingAndUpdateResource();
                     }
                 }
             }
             setNew(false);
             mUpdatedDataJson = new org.json.JSONObject();
-            return true;
+            return updated;
         }
 
         /**
