@@ -113,6 +113,9 @@ namespace CalvoLio.Api.Tests
             Assert.Equal(date, APIUtils.dateFromString("2023-11-14T22:13:20Z"));
             Assert.Equal(date, APIUtils.dateFromString("2023-11-14T14:13:20-08:00"));
             Assert.Equal(date, APIUtils.dateFromString("Tue, 14 Nov 2023 22:13:20 GMT"));
+            // A time with no zone is Pacific time, standard or daylight as on that date.
+            Assert.Equal(new java.util.Date(System.DateTimeOffset.Parse("2023-01-15T20:00:00Z").ToUnixTimeMilliseconds()), APIUtils.dateFromString("2023-01-15T12:00:00"));
+            Assert.Equal(new java.util.Date(System.DateTimeOffset.Parse("2023-07-15T19:00:00Z").ToUnixTimeMilliseconds()), APIUtils.dateFromString("2023:07:15 12:00:00"));
             Assert.Null(APIUtils.dateFromString("yesterday"));
             Assert.Null(APIUtils.dateFromString(null));
         }

@@ -105,6 +105,9 @@ namespace CalvoLio.Api.Tests
             FetchAs<AssetResource>(s.Config, asset.getResponseJSON().getString("Uri"));
             var listed = Assert.IsType<AssetResource>(Assert.Single(APIResource.Factory.INSTANCE.resourcesFromUri(s.Config, page.get("Uri") + "!assets")));
             Assert.Equal(image.get("Uri"), listed.get("Uri"));
+            // An asset whose data carries no Uris has no image to be built from.
+            var bare = Assert.Throws<APIException>(() => APIResource.Factory.resourcesFromJsonArray(s.Config, new JSONArray("[{\"AssetKey\": \"x\"}]"), "Asset"));
+            Assert.Contains("null data", bare.getMessage());
         }
 
         [Fact]
@@ -143,6 +146,8 @@ namespace CalvoLio.Api.Tests
             Assert.True(album.set("Title", "After"));
             Assert.True(album.setDate("Date", date));
             Assert.True(album.setAll(StandInServer.Map("Description", "Set together", "Privacy", "Unlisted")));
+            // An entry that fails does not keep the ones after it from being set.
+            Assert.False(album.setAll(StandInServer.Map("Privacy", "Secret", "Keywords", "sea; sky")));
 
             Logging.enableDataValidationLogging();
             Logging.clearValidationErrors();
@@ -155,12 +160,19 @@ namespace CalvoLio.Api.Tests
             Assert.Equal("After", fresh.get("Title"));
             Assert.Equal("Set together", fresh.get("Description"));
             Assert.Equal("Unlisted", fresh.get("Privacy"));
+            Assert.Equal("sea; sky", fresh.get("Keywords"));
             Assert.Equal(date.getTime(), fresh.getDate("Date").getTime());
 
             Assert.True(fresh.set("Title", "Changed elsewhere"));
             Assert.True(fresh.save());
             Assert.True(album.refetch());
             Assert.Equal("Changed elsewhere", album.get("Title"));
+
+            // A decimal field marked signed takes a negative value.
+            ImageResource image = s.Upload(album);
+            Assert.True(image.setDecimal("Latitude", java.lang.Double.valueOf(-33.9)));
+            Assert.True(image.save(), image.getLastSaveException()?.getMessage());
+            Assert.Equal(-33.9, new ImageResource(s.Config, image.get("ImageKey")).getDecimal("Latitude").doubleValue());
         }
 
         [Fact]
@@ -233,21 +245,26 @@ namespace CalvoLio.Api.Tests
             AlbumResource album = new AlbumResource(s.Config, s.NewAlbum("Kept").get("AlbumKey"));
             album.setLocal("Note", "local");
             UserResource user = new UserResource(s.Config, StandInServer.Nick);
+            // One from a list holds its data alone, with no meta, response or Options.
+            APIResource[] albums = APIResource.Factory.INSTANCE.resourcesFromUri(s.Config, "/api/v2/folder/user/" + StandInServer.Nick + "!albums");
             var bytes = new java.io.ByteArrayOutputStream();
             var output = new java.io.ObjectOutputStream(bytes);
             output.writeObject(album);
             output.writeObject(user);
+            output.writeObject(albums[0]);
             output.close();
 
             // URIs read back without a config are built on the empty config's API.
             APIUri.SetEmptyConfig(s.Config);
             AlbumResource copy;
             UserResource userCopy;
+            AlbumResource listedCopy;
             try
             {
                 var input = new java.io.ObjectInputStream(new java.io.ByteArrayInputStream(bytes.toByteArray()));
                 copy = (AlbumResource)input.readObject();
                 userCopy = (UserResource)input.readObject();
+                listedCopy = (AlbumResource)input.readObject();
             }
             finally
             {
@@ -260,6 +277,7 @@ namespace CalvoLio.Api.Tests
             Assert.Equal(album.getUri().uriString(), copy.getUri().uriString());
             Assert.Equal(user.get("Name"), userCopy.get("Name"));
             Assert.Equal(user.getUri().uriString(), userCopy.getUri().uriString());
+            Assert.Equal(albums[0].get("Title"), listedCopy.get("Title"));
             Assert.True(copy.set("Title", "Kept and saved"));
             Assert.True(copy.save(), copy.getLastSaveException()?.getMessage());
             Assert.Equal("Kept and saved", new AlbumResource(s.Config, album.get("AlbumKey")).get("Title"));

@@ -84,6 +84,9 @@ namespace java.text
             }
         }
 
+        // Names of months and days are English in every locale here.
+        public SimpleDateFormat(string pattern, java.util.Locale locale) : this(pattern) { }
+
         protected override string formatDate(java.util.Date date)
         {
             long millis = date.getTime();

@@ -1550,31 +1550,31 @@ namespace com.calvolio.api
 
                 if (value is string)
                 {
-                    allSet = allSet && this.@set(key, (string)value);
+                    allSet = this.@set(key, (string)value) && allSet;
                 }
                 else if (value is java.lang.Boolean)
                 {
-                    allSet = allSet && this.setBoolean(key, (java.lang.Boolean)value);
+                    allSet = this.setBoolean(key, (java.lang.Boolean)value) && allSet;
                 }
                 else if (value is java.lang.Double)
                 {
-                    allSet = allSet && this.setDecimal(key, (java.lang.Double)value);
+                    allSet = this.setDecimal(key, (java.lang.Double)value) && allSet;
                 }
                 else if (value is java.lang.Integer)
                 {
-                    allSet = allSet && this.setInt(key, (java.lang.Integer)value);
+                    allSet = this.setInt(key, (java.lang.Integer)value) && allSet;
                 }
                 else if (value is java.lang.Long)
                 {
-                    allSet = allSet && this.setInt(key, (java.lang.Long)value);
+                    allSet = this.setInt(key, (java.lang.Long)value) && allSet;
                 }
                 else if (value is java.util.Date)
                 {
-                    allSet = allSet && this.setDate(key, (java.util.Date)value);
+                    allSet = this.setDate(key, (java.util.Date)value) && allSet;
                 }
                 else if (value is object[])
                 {
-                    allSet = allSet && this.setStringArray(key, (string[])value);
+                    allSet = this.setStringArray(key, (string[])value) && allSet;
                 }
                 else
                 {
@@ -1799,16 +1799,18 @@ namespace com.calvolio.api
                     uriString = first;
                 }
 
-                string metaString = readRequiredString(@in);
-                string responseString = readRequiredString(@in);
-                string dataString = readRequiredString(@in);
-                string optionsString = readRequiredString(@in);
+                string metaString = (string)@in.readObject();
+                string responseString = (string)@in.readObject();
+                string dataString = (string)@in.readObject();
+                string optionsString = (string)@in.readObject();
                 string localString = null;
 
                 if (version >= 1)
                     localString = readRequiredString(@in);
 
-                this.initFromParts(APIUri.Factory.fromString(uriString), new org.json.JSONObject(metaString), new org.json.JSONObject(responseString), new org.json.JSONObject(dataString), new org.json.JSONObject(optionsString), localString != null ? new org.json.JSONObject(localString) : null);
+                this.initFromParts(APIUri.Factory.fromString(uriString), metaString != null ? new org.json.JSONObject(metaString) : null,
+                    responseString != null ? new org.json.JSONObject(responseString) : null, dataString != null ? new org.json.JSONObject(dataString) : null,
+                    optionsString != null ? new org.json.JSONObject(optionsString) : null, localString != null ? new org.json.JSONObject(localString) : null);
             }
             catch (java.io.IOException ex)
             {

@@ -190,7 +190,7 @@ namespace com.calvolio.api.resource
 			JSONObject jsonUris;
 			if (dataJson != null)
 			{
-				jsonUris = dataJson.getJSONObject("Uris");
+				jsonUris = dataJson.optJSONObject("Uris");
 				if (jsonUris != null)
 				{
 					jsonUris = jsonUris.optJSONObject("Image");
@@ -286,7 +286,7 @@ namespace com.calvolio.api.resource
 						JSONObject imageJson = null;
 						if (singleLocator != null)
 						{
-							JSONObject urisJson = singleLocator.getJSONObject(URIS_KEY);
+							JSONObject urisJson = singleLocator.optJSONObject(URIS_KEY);
 							if (urisJson != null)
 							{
 								urisJson = urisJson.optJSONObject(IMAGE_KEY);

@@ -67,7 +67,7 @@ namespace com.calvolio.api.util
 			}
 			else if (IETF_1123_MATCH_STRING.matches(CharSequence.Cast(dateString)))
 			{
-				simpleDateFormat = new SimpleDateFormat(FORMAT_STRING_IETF_1123);
+				simpleDateFormat = new SimpleDateFormat(FORMAT_STRING_IETF_1123, Locale.US);
 			}
 			else if (ISO_8601_NO_TZ_MATCH_STRING.matches(CharSequence.Cast(dateString)))
 			{
@@ -83,7 +83,7 @@ namespace com.calvolio.api.util
 			}
 			if (appendDefaultOffset)
 			{
-				dateString = new StringBuilder().append(dateString).append(DEFAULT_TZ.inDaylightTime(new java.util.Date()) ? TZ_OFFSET_DAYLIGHT : TZ_OFFSET_STANDARD).toString();
+				dateString = new StringBuilder().append(dateString).append(TZ_OFFSET_STANDARD).toString();
 			}
 			if (simpleDateFormat == null)
 			{
@@ -93,6 +93,11 @@ namespace com.calvolio.api.util
 			try
 			{
 				result = simpleDateFormat.parse(dateString);
+				// A time with no zone is in DEFAULT_TZ, in daylight time when its own date falls in it.
+				if (appendDefaultOffset && DEFAULT_TZ.inDaylightTime(result))
+				{
+					result = simpleDateFormat.parse(new StringBuilder().append(dateString.Substring(0, dateString.Length - TZ_OFFSET_STANDARD.Length)).append(TZ_OFFSET_DAYLIGHT).toString());
+				}
 			}
 			catch (ParseException ex)
 			{

@@ -229,7 +229,7 @@ namespace com.calvolio.api.util
                 try
                 {
                     double value = Double.parseDouble(fieldValue);
-                    if (signed && value < 0.0)
+                    if (!signed && value < 0.0)
                     {
                         Logging.logMessage(Logging.VALIDATION, "ResourceFieldValidator", null, Logging.WARN, "Invalid value for field ''{0}'':  passed in value ''{1}'' does not contain a positive decimal value.", new string[2]
                         {
