@@ -885,6 +885,8 @@ namespace com
 				public void setName(string value)
 				{
 					name = value;
+					mAsValidQueryString = null;
+					mAsQuotedQueryString = null;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1609,7 +1609,7 @@ namespace com.calvolio.api
         public java.lang.Long getLocalInt(string fieldName)
         {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(fieldName, "fieldName");
-            return !this.mLocalDataJson.has(fieldName) ? null : java.lang.Long.valueOf((long)this.mLocalDataJson.getInt(fieldName));
+            return !this.mLocalDataJson.has(fieldName) ? null : java.lang.Long.valueOf(this.mLocalDataJson.getLong(fieldName));
         }
 
         public java.util.Date getLocalDate(string fieldName)

@@ -481,6 +481,14 @@ namespace com.calvolio.api
                 if (!Logging.isDisabled())
                 {
                     Logging.disableDataValidationLogging();
+                    foreach (Logger logger in Logging.ALL_LOGGERS)
+                    {
+                        foreach (Handler handler in logger.getHandlers())
+                        {
+                            logger.removeHandler(handler);
+                            handler.close();
+                        }
+                    }
                     Logging.sLoggerMap.clear();
                     Logging.ALL_LOGGERS = null;
                 }

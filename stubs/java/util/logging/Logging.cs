@@ -228,6 +228,8 @@ namespace java.util.logging
             }
         }
 
+        public Handler[] getHandlers() => handlers;
+
         public void removeHandler(Handler handler)
         {
             if (handler == null) return;

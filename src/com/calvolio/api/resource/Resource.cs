@@ -97,7 +97,7 @@ namespace com.calvolio.api.resource
 	})]
 	public interface Resource
 	{
-		public static readonly Resource.Companion CompanionInstance;
+		public static readonly Resource.Companion CompanionInstance = Resource.Companion.Instance;
 
 		public const string ALBUM_LOCATOR = "Album";
 		public const string ALBUM_SEARCH_RESULT_LOCATOR = "AlbumSearchResult";
