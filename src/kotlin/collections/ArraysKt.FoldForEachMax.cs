@@ -8,7 +8,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>821|foldRight", "([SLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(short[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -22,7 +22,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>822|foldRight", "([ILjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(int[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -34,7 +34,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>823|foldRight", "([JLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(long[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -46,7 +46,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>824|foldRight", "([FLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(float[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -57,7 +57,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>825|foldRight", "([DLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(double[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -66,7 +66,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>826|foldRight", "([ZLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(bool[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -77,7 +77,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>827|foldRight", "([CLjava.lang.Object;Lkotlin.jvm.functions.Function2;)Ljava.lang.Object;")]
         public static object foldRight(char[] a, object b, kotlin.jvm.functions.Function2 c)
         {
@@ -88,7 +88,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>828|foldRightIndexed", "([Ljava.lang.Object;Ljava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(object[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -100,7 +100,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>829|foldRightIndexed", "([BLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(byte[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -111,7 +111,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>830|foldRightIndexed", "([SLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(short[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -120,7 +120,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>831|foldRightIndexed", "([ILjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(int[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -129,7 +129,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>832|foldRightIndexed", "([JLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(long[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -138,7 +138,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>833|foldRightIndexed", "([FLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(float[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -147,7 +147,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>834|foldRightIndexed", "([DLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(double[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -156,7 +156,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>835|foldRightIndexed", "([ZLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(bool[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -165,7 +165,7 @@ namespace kotlin.collections
         /// <summary>
         /// Accumulates value starting with <paramref name="b"/> and applying <paramref name="c"/> to each element with its index from right to left in current array.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>836|foldRightIndexed", "([CLjava.lang.Object;Lkotlin.jvm.functions.Function3;)Ljava.lang.Object;")]
         public static object foldRightIndexed(char[] a, object b, kotlin.jvm.functions.Function3 c)
         {
@@ -174,7 +174,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>837|forEach", "([Ljava.lang.Object;Lkotlin.jvm.functions.Function1;)V")]
         public static void forEach(object[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -185,7 +185,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>838|forEach", "([BLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(byte[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -196,7 +196,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>839|forEach", "([SLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(short[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -205,7 +205,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>840|forEach", "([ILkotlin.jvm.functions.Function1;)V")]
         public static void forEach(int[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -214,7 +214,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>841|forEach", "([JLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(long[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -223,7 +223,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>842|forEach", "([FLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(float[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -232,7 +232,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>843|forEach", "([DLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(double[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -241,7 +241,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>844|forEach", "([ZLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(bool[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -250,7 +250,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given action on each element.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>845|forEach", "([CLkotlin.jvm.functions.Function1;)V")]
         public static void forEach(char[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -259,7 +259,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>846|forEachIndexed", "([Ljava.lang.Object;Lkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(object[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -270,7 +270,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>847|forEachIndexed", "([BLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(byte[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -279,7 +279,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>848|forEachIndexed", "([SLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(short[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -288,7 +288,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>849|forEachIndexed", "([ILkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(int[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -297,7 +297,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>850|forEachIndexed", "([JLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(long[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -306,7 +306,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>851|forEachIndexed", "([FLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(float[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -315,7 +315,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>852|forEachIndexed", "([DLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(double[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -324,7 +324,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>853|forEachIndexed", "([ZLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(bool[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -333,7 +333,7 @@ namespace kotlin.collections
         /// <summary>
         /// Performs the given <paramref name="b"/> on each element, providing its index.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>854|forEachIndexed", "([CLkotlin.jvm.functions.Function2;)V")]
         public static void forEachIndexed(char[] a, kotlin.jvm.functions.Function2 b)
         {
@@ -342,7 +342,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>855|max", "([Ljava.lang.Double;)Ljava.lang.Double;")]
         public static java.lang.Double max(java.lang.Double[] a)
         {
@@ -354,7 +354,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>856|max", "([Ljava.lang.Float;)Ljava.lang.Float;")]
         public static java.lang.Float max(java.lang.Float[] a)
         {
@@ -363,7 +363,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>857|max", "([Ljava.lang.Comparable;)Ljava.lang.Comparable;")]
         public static global::System.IComparable max(global::System.IComparable[] a)
         {
@@ -374,7 +374,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>858|max", "([B)Ljava.lang.Byte;")]
         public static java.lang.Byte max(byte[] a)
         {
@@ -385,7 +385,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>859|max", "([S)Ljava.lang.Short;")]
         public static java.lang.Short max(short[] a)
         {
@@ -394,7 +394,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>860|max", "([I)Ljava.lang.Integer;")]
         public static java.lang.Integer max(int[] a)
         {
@@ -403,7 +403,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>861|max", "([J)Ljava.lang.Long;")]
         public static java.lang.Long max(long[] a)
         {
@@ -412,7 +412,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>862|max", "([F)Ljava.lang.Float;")]
         public static java.lang.Float max(float[] a)
         {
@@ -422,7 +422,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>863|max", "([D)Ljava.lang.Double;")]
         public static java.lang.Double max(double[] a)
         {
@@ -431,7 +431,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>864|max", "([C)Ljava.lang.Character;")]
         public static java.lang.Character max(char[] a)
         {
@@ -442,7 +442,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>865|maxBy", "([Ljava.lang.Object;Lkotlin.jvm.functions.Function1;)Ljava.lang.Object;")]
         public static object maxBy(object[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -454,7 +454,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>866|maxBy", "([BLkotlin.jvm.functions.Function1;)Ljava.lang.Byte;")]
         public static java.lang.Byte maxBy(byte[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -463,7 +463,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>867|maxBy", "([SLkotlin.jvm.functions.Function1;)Ljava.lang.Short;")]
         public static java.lang.Short maxBy(short[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -472,7 +472,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>868|maxBy", "([ILkotlin.jvm.functions.Function1;)Ljava.lang.Integer;")]
         public static java.lang.Integer maxBy(int[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -481,7 +481,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>869|maxBy", "([JLkotlin.jvm.functions.Function1;)Ljava.lang.Long;")]
         public static java.lang.Long maxBy(long[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -490,7 +490,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>870|maxBy", "([FLkotlin.jvm.functions.Function1;)Ljava.lang.Float;")]
         public static java.lang.Float maxBy(float[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -499,7 +499,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>871|maxBy", "([DLkotlin.jvm.functions.Function1;)Ljava.lang.Double;")]
         public static java.lang.Double maxBy(double[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -508,7 +508,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>872|maxBy", "([ZLkotlin.jvm.functions.Function1;)Ljava.lang.Boolean;")]
         public static java.lang.Boolean maxBy(bool[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -519,7 +519,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>873|maxBy", "([CLkotlin.jvm.functions.Function1;)Ljava.lang.Character;")]
         public static java.lang.Character maxBy(char[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -528,7 +528,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>874|maxByOrNull", "([Ljava.lang.Object;Lkotlin.jvm.functions.Function1;)Ljava.lang.Object;")]
         public static object maxByOrNull(object[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -539,7 +539,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>875|maxByOrNull", "([BLkotlin.jvm.functions.Function1;)Ljava.lang.Byte;")]
         public static java.lang.Byte maxByOrNull(byte[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -548,7 +548,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>876|maxByOrNull", "([SLkotlin.jvm.functions.Function1;)Ljava.lang.Short;")]
         public static java.lang.Short maxByOrNull(short[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -557,7 +557,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>877|maxByOrNull", "([ILkotlin.jvm.functions.Function1;)Ljava.lang.Integer;")]
         public static java.lang.Integer maxByOrNull(int[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -566,7 +566,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>878|maxByOrNull", "([JLkotlin.jvm.functions.Function1;)Ljava.lang.Long;")]
         public static java.lang.Long maxByOrNull(long[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -575,7 +575,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>879|maxByOrNull", "([FLkotlin.jvm.functions.Function1;)Ljava.lang.Float;")]
         public static java.lang.Float maxByOrNull(float[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -584,7 +584,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>880|maxByOrNull", "([DLkotlin.jvm.functions.Function1;)Ljava.lang.Double;")]
         public static java.lang.Double maxByOrNull(double[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -593,7 +593,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>881|maxByOrNull", "([ZLkotlin.jvm.functions.Function1;)Ljava.lang.Boolean;")]
         public static java.lang.Boolean maxByOrNull(bool[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -602,7 +602,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the first element yielding the largest value of the given function or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>882|maxByOrNull", "([CLkotlin.jvm.functions.Function1;)Ljava.lang.Character;")]
         public static java.lang.Character maxByOrNull(char[] a, kotlin.jvm.functions.Function1 b)
         {
@@ -611,7 +611,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>883|maxOrNull", "([Ljava.lang.Double;)Ljava.lang.Double;")]
         public static java.lang.Double maxOrNull(java.lang.Double[] a)
         {
@@ -622,7 +622,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>884|maxOrNull", "([Ljava.lang.Float;)Ljava.lang.Float;")]
         public static java.lang.Float maxOrNull(java.lang.Float[] a)
         {
@@ -631,7 +631,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>885|maxOrNull", "([Ljava.lang.Comparable;)Ljava.lang.Comparable;")]
         public static global::System.IComparable maxOrNull(global::System.IComparable[] a)
         {
@@ -642,7 +642,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>886|maxOrNull", "([B)Ljava.lang.Byte;")]
         public static java.lang.Byte maxOrNull(byte[] a)
         {
@@ -651,7 +651,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>887|maxOrNull", "([S)Ljava.lang.Short;")]
         public static java.lang.Short maxOrNull(short[] a)
         {
@@ -660,7 +660,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>888|maxOrNull", "([I)Ljava.lang.Integer;")]
         public static java.lang.Integer maxOrNull(int[] a)
         {
@@ -671,7 +671,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>889|maxOrNull", "([J)Ljava.lang.Long;")]
         public static java.lang.Long maxOrNull(long[] a)
         {
@@ -680,7 +680,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>890|maxOrNull", "([F)Ljava.lang.Float;")]
         public static java.lang.Float maxOrNull(float[] a)
         {
@@ -689,7 +689,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>891|maxOrNull", "([D)Ljava.lang.Double;")]
         public static java.lang.Double maxOrNull(double[] a)
         {
@@ -698,7 +698,7 @@ namespace kotlin.collections
         /// <summary>
         /// Returns the largest element or `null` if there are no elements.
         /// </summary>
-        [global::IKVM.Attributes.HideFromJavaAttribute((global::IKVM.Attributes.HideFromJavaFlags)14)]
+        [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         [global::IKVM.Attributes.NameSigAttribute("<accessstub>892|maxOrNull", "([C)Ljava.lang.Character;")]
         public static java.lang.Character maxOrNull(char[] a)
         {
