@@ -234,9 +234,7 @@ namespace com.calvolio.api
 
             if (paramsToRemove != null)
             {
-                java.util.Collection col = paramsToRemove;
-
-                if (!col.isEmpty())
+                if (!paramsToRemove.isEmpty())
                 {
                     // Remove any parameters named in the list of items to remove.
                     java.util.Iterator iterator = paramsToRemove.iterator();
@@ -334,11 +332,10 @@ namespace com.calvolio.api
             this.dataJson = dataJson;
             this.mIsNew = this.dataJson == null;
             this.mOptionsJson = optionsJson;
-            APIResource apiResource = this;
             org.json.JSONObject jsonObject = localDataJson;
             if (jsonObject == null)
                 jsonObject = new org.json.JSONObject();
-            apiResource.mLocalDataJson = jsonObject;
+            this.mLocalDataJson = jsonObject;
             this.mFieldValidator = null;
 
             if (optionsJson == null || !optionsJson.has("Methods"))
@@ -408,11 +405,11 @@ namespace com.calvolio.api
             {
                 org.json.JSONArray jsonArray = this.dataJson.names();
 
-                int num1 = 0;
+                int i = 0;
 
-                for (int length = jsonArray.length(); num1 < length; ++num1)
+                for (int length = jsonArray.length(); i < length; ++i)
                 {
-                    if (!this.dataJson.isNull(jsonArray.getString(num1)))
+                    if (!this.dataJson.isNull(jsonArray.getString(i)))
                         return true;
                 }
             }
@@ -482,19 +479,18 @@ namespace com.calvolio.api
         {
             if (this.mCanSaveNew == null)
             {
-                APIResource apiResource = this;
-                Config config1 = this.mConfig;
+                Config apiConfig = this.mConfig;
 
-                if (config1 == null)
+                if (apiConfig == null)
                     kotlin.jvm.@internal.Intrinsics.throwUninitializedPropertyAccessException("mConfig");
 
-                org.scribe.builder.api.CalvoLioApi result = config1.getCalvoLioApiInstance();
-                Config config3 = this.mConfig;
+                org.scribe.builder.api.CalvoLioApi api = apiConfig.getCalvoLioApiInstance();
+                Config config = this.mConfig;
 
-                if (config3 == null)
+                if (config == null)
                     kotlin.jvm.@internal.Intrinsics.throwUninitializedPropertyAccessException("mConfig");
 
-                apiResource.mCanSaveNew = java.lang.Boolean.valueOf(result.hasResourcePOSTUri(config3, this.getLocatorName()));
+                this.mCanSaveNew = java.lang.Boolean.valueOf(api.hasResourcePOSTUri(config, this.getLocatorName()));
             }
 
             return this.mCanSaveNew.booleanValue();
@@ -536,7 +532,7 @@ namespace com.calvolio.api
                     updated = !kotlin.jvm.@internal.Intrinsics.areEqual(newValue, oldValue);
                     if (updated)
                     {
-                        this.mUpdatedDataJson.put(fieldName, (object)newValue);
+                        this.mUpdatedDataJson.put(fieldName, newValue);
                     }
                     else
                     {
@@ -632,7 +628,7 @@ namespace com.calvolio.api
             }
             else
             {
-                longValue = java.lang.Long.valueOf((long)newValue.intValue());
+                longValue = java.lang.Long.valueOf(newValue.intValue());
             }
 
             return this.setInt(fieldName, longValue);
@@ -742,13 +738,13 @@ namespace com.calvolio.api
                 }
                 else if ((this.mUpdatedDataJson.has(fieldName) && !this.mUpdatedDataJson.isNull(fieldName)) || (!this.mUpdatedDataJson.has(fieldName) && this.dataJson != null && this.dataJson.has(fieldName) && !this.dataJson.isNull(fieldName)))
                 {
-                    string[] strArray = this.getArray(fieldName);
+                    string[] oldValue = this.getArray(fieldName);
 
                     // New value is different from existing value
-                    updated = !java.util.Arrays.equals((object[])strArray, (object[])arrayValues);
+                    updated = !java.util.Arrays.equals(oldValue, arrayValues);
                     if (updated)
                     {
-                        this.mUpdatedDataJson.put(fieldName, (object)new org.json.JSONArray((object)arrayValues));
+                        this.mUpdatedDataJson.put(fieldName, new org.json.JSONArray(arrayValues));
                     }
                     else
                     {
@@ -758,7 +754,7 @@ namespace com.calvolio.api
                 }
                 else
                 {
-                    this.mUpdatedDataJson.put(fieldName, (object)new org.json.JSONArray((object)arrayValues));
+                    this.mUpdatedDataJson.put(fieldName, new org.json.JSONArray(arrayValues));
                 }
             }
 
@@ -778,7 +774,7 @@ namespace com.calvolio.api
             if (this.mFieldValidator == null)
                 return true;
 
-            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue((com.calvolio.api.resource.Resource)this, fieldName, value);
+            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue(this, fieldName, value);
         }
 
         /// <summary>Returns true if setting values on this Resource is permitted and,
@@ -794,7 +790,7 @@ namespace com.calvolio.api
             if (this.mFieldValidator == null)
                 return true;
 
-            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue((com.calvolio.api.resource.Resource)this, fieldName, value);
+            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue(this, fieldName, value);
         }
 
         /// <summary>Retrieve a Boolean value of a specific field from this
@@ -804,7 +800,7 @@ namespace com.calvolio.api
         public virtual java.lang.Boolean getBoolean(string fieldName)
         {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(fieldName, "fieldName");
-            return this.getBoolean(fieldName, (java.lang.Boolean)null);
+            return this.getBoolean(fieldName, null);
         }
 
         /// <summary>Returns true if setting values on this Resource is permitted and,
@@ -820,7 +816,7 @@ namespace com.calvolio.api
             if (this.mFieldValidator == null)
                 return true;
 
-            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue((com.calvolio.api.resource.Resource)this, fieldName, value);
+            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue(this, fieldName, value);
         }
 
         /// <summary>Retrieve an Int value of a specific field from this
@@ -881,7 +877,7 @@ namespace com.calvolio.api
             if (this.mFieldValidator == null)
                 return true;
 
-            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue((com.calvolio.api.resource.Resource)this, fieldName, value);
+            return !this.mFieldValidator.canValidate() || this.mFieldValidator.checkParamValue(this, fieldName, value);
         }
 
         /// <summary>Retrieve an array of String values of a specific field from
@@ -912,17 +908,16 @@ namespace com.calvolio.api
             }
 
             int length = jsonArray.length();
-            string[] strArray = new string[length];
-            int num1 = 0;
-            int num2 = length;
+            string[] values = new string[length];
+            int i = 0;
 
-            while (num1 < num2)
+            while (i < length)
             {
-                strArray[num1] = jsonArray.optString(num1);
-                ++num1;
+                values[i] = jsonArray.optString(i);
+                ++i;
             }
 
-            return strArray;
+            return values;
         }
 
         /// <summary>Returns a local Boolean value previously stored in local data.
@@ -946,7 +941,7 @@ namespace com.calvolio.api
             if (value == null)
                 this.mLocalDataJson.remove(fieldName);
             else
-                this.mLocalDataJson.put(fieldName, (object)value);
+                this.mLocalDataJson.put(fieldName, value);
         }
 
         /// <summary>Sets an int field in the local data for this resource instance.
@@ -991,24 +986,24 @@ namespace com.calvolio.api
         /// @return True if the resource was saved successfully.</summary>
         public virtual bool save(java.util.Map customHeaders, java.util.List customParams)
         {
-            java.util.Map map = customHeaders;
-            java.util.List a = customParams;
+            java.util.Map headers = customHeaders;
+            java.util.List requestParams = customParams;
             bool isNewResource = this.mIsNew;
             bool saveNewAllowed = this.canSaveNew();
 
-            if (map == null)
-                map = this.mRequestHeaders;
+            if (headers == null)
+                headers = this.mRequestHeaders;
 
-            if (a == null)
-                a = this.mRequestParameters;
+            if (requestParams == null)
+                requestParams = this.mRequestParameters;
 
             bool patchAllowed = !isNewResource && this.hasChanges() && this.canPatch();
 
             if (isNewResource && saveNewAllowed && this.mPOSTUri != null)
-                return this.save(this.mPOSTUri, APIRequest.APIRequestMethod.PostMethod, map, a);
+                return this.save(this.mPOSTUri, APIRequest.APIRequestMethod.PostMethod, headers, requestParams);
 
             if (patchAllowed)
-                return this.save(this.mUri, APIRequest.APIRequestMethod.PatchMethod, map, a);
+                return this.save(this.mUri, APIRequest.APIRequestMethod.PatchMethod, headers, requestParams);
 
             this.clearLastSaveException();
 
@@ -1152,53 +1147,53 @@ namespace com.calvolio.api
 
             if (!response.succeeded())
             {
-                string str1 = null;
-                string str2 = null;
+                string failureMessage = null;
+                string messageRetrievalError = null;
 
                 try
                 {
                     org.json.JSONObject.deq();
-                    str1 = new org.json.JSONObject(response.getBodyString()).getString("Message");
+                    failureMessage = new org.json.JSONObject(response.getBodyString()).getString("Message");
                 }
                 catch (System.Exception ex)
                 {
-                    str2 = "(error retrieving message from Response, with exception: " + java.lang.Throwable.instancehelper_getMessage(ex) + ")";
+                    messageRetrievalError = "(error retrieving message from Response, with exception: " + java.lang.Throwable.instancehelper_getMessage(ex) + ")";
                 }
 
-                if (str1 == null)
+                if (failureMessage == null)
                 {
-                    Logging.logMessage(Logging.NET, "APIResource", "initFromResponse()", Logging.ERROR, "API Response failed with status {0}. {1} {2}", new string[] { java.lang.String.valueOf(response.getStatus()), "No message retrieved from Response JSON, due to failure:", str2 });
+                    Logging.logMessage(Logging.NET, "APIResource", "initFromResponse()", Logging.ERROR, "API Response failed with status {0}. {1} {2}", new string[] { java.lang.String.valueOf(response.getStatus()), "No message retrieved from Response JSON, due to failure:", messageRetrievalError });
                     com.calvolio.api.exceptions.APIException.InitializeClass();
-                    throw new com.calvolio.api.exceptions.APIException("Error: response failed with status: " + response.getStatus() + ". No message retrieved from Response JSON, due to failure: " + str2, (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                    throw new com.calvolio.api.exceptions.APIException("Error: response failed with status: " + response.getStatus() + ". No message retrieved from Response JSON, due to failure: " + messageRetrievalError, (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
                 }
 
-                Logging.logMessage(Logging.NET, "APIResource", "initFromResponse()", Logging.ERROR, "API Response failed with status {0}. {1} {2}", new string[] { java.lang.String.valueOf(response.getStatus()), "Failure message:", str1 });
+                Logging.logMessage(Logging.NET, "APIResource", "initFromResponse()", Logging.ERROR, "API Response failed with status {0}. {1} {2}", new string[] { java.lang.String.valueOf(response.getStatus()), "Failure message:", failureMessage });
                 com.calvolio.api.exceptions.APIException.InitializeClass();
-                throw new com.calvolio.api.exceptions.APIException("Error: response failed with status: " + response.getStatus() + ", failure message: " + str1, (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                throw new com.calvolio.api.exceptions.APIException("Error: response failed with status: " + response.getStatus() + ", failure message: " + failureMessage, (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
             }
 
             string bodyString = response.getBodyString();
             APIUri uri = null;
             org.json.JSONObject jsonData = null;
-            org.json.JSONObject jsonObject1 = null;
+            org.json.JSONObject responseJson = null;
             org.json.JSONObject locatorData = null;
-            org.json.JSONObject jsonObject2 = null;
+            org.json.JSONObject optionsJson = null;
 
             if (bodyString != null)
             {
                 jsonData = new org.json.JSONObject(bodyString);
-                jsonObject1 = (org.json.JSONObject)jsonData.remove("Response");
+                responseJson = (org.json.JSONObject)jsonData.remove("Response");
 
-                if (jsonObject1 == null)
+                if (responseJson == null)
                 {
                     Logging.logMessage(Logging.ROOT, "APIResource", "initFromResponse", Logging.WARN, "No \"Response\" element in response JSON when constructing Resource.", new string[0]);
                 }
                 else
                 {
-                    if (jsonObject1.has("Locator") && jsonObject1.has("LocatorType") && kotlin.jvm.@internal.Intrinsics.areEqual(jsonObject1.getString("LocatorType"), "Object"))
+                    if (responseJson.has("Locator") && responseJson.has("LocatorType") && kotlin.jvm.@internal.Intrinsics.areEqual(responseJson.getString("LocatorType"), "Object"))
                     {
                         locatorData = this.getSingleObjectLocator(response);
-                        jsonObject1.remove(jsonObject1.getString("Locator"));
+                        responseJson.remove(responseJson.getString("Locator"));
                     }
 
                     Config config = this.mConfig;
@@ -1207,13 +1202,13 @@ namespace com.calvolio.api
                         kotlin.jvm.@internal.Intrinsics.throwUninitializedPropertyAccessException("mConfig");
 
                     APIUri.Builder builder = new APIUri.Builder(config, response.getApi());
-                    uri = builder.setUrl(jsonObject1.getString(RESOURCE_URI_FIELD)).build();
+                    uri = builder.setUrl(responseJson.getString(RESOURCE_URI_FIELD)).build();
                 }
 
-                jsonObject2 = (org.json.JSONObject)jsonData.remove("Options");
+                optionsJson = (org.json.JSONObject)jsonData.remove("Options");
             }
 
-            this.initFromParts(uri, jsonData, jsonObject1, locatorData, jsonObject2, null);
+            this.initFromParts(uri, jsonData, responseJson, locatorData, optionsJson, null);
         }
 
         /// <summary>Returns whether this resource can be deleted via {@link #delete()}.
@@ -1269,17 +1264,17 @@ namespace com.calvolio.api
             if (jsonData == null)
                 throw new com.calvolio.api.exceptions.APIException("Error: Can't initialize Resource from null data", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
 
-            Config config1 = this.mConfig;
+            Config config = this.mConfig;
 
-            if (config1 == null)
+            if (config == null)
                 kotlin.jvm.@internal.Intrinsics.throwUninitializedPropertyAccessException("mConfig");
 
-            Config config3 = this.mConfig;
+            Config apiConfig = this.mConfig;
 
-            if (config3 == null)
+            if (apiConfig == null)
                 kotlin.jvm.@internal.Intrinsics.throwUninitializedPropertyAccessException("mConfig");
 
-            APIUri.Builder builder = new APIUri.Builder(config1, config3.getCalvoLioApiInstance());
+            APIUri.Builder builder = new APIUri.Builder(config, apiConfig.getCalvoLioApiInstance());
             APIUri uri = builder.setUrl(jsonData.getString(RESOURCE_URI_FIELD)).build();
             this.initFromParts(uri, null, null, jsonData, null, null);
         }
@@ -1603,7 +1598,7 @@ namespace com.calvolio.api
         public java.lang.Boolean getLocalBoolean(string fieldName)
         {
             kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(fieldName, "fieldName");
-            return this.getLocalBoolean(fieldName, (java.lang.Boolean)null);
+            return this.getLocalBoolean(fieldName, null);
         }
 
         public java.lang.Long getLocalInt(string fieldName)
@@ -1644,7 +1639,7 @@ namespace com.calvolio.api
             java.lang.Long longValue;
 
             if (value != null)
-                longValue = java.lang.Long.valueOf((long)value.intValue());
+                longValue = java.lang.Long.valueOf(value.intValue());
             else
                 longValue = null;
 
@@ -1764,7 +1759,7 @@ namespace com.calvolio.api
             try
             {
                 @out.writeObject(java.lang.String.valueOf(SERIALIZATION_VERSION));
-                @out.writeObject(java.lang.String.valueOf((object)this.mUri));
+                @out.writeObject(java.lang.String.valueOf(this.mUri));
                 @out.writeObject(this.metaJson == null ? null : this.metaJson.toString(0));
                 @out.writeObject(this.responseJson == null ? null : this.responseJson.toString(0));
                 @out.writeObject(this.dataJson == null ? null : this.dataJson.toString(0));
@@ -1951,22 +1946,22 @@ namespace com.calvolio.api
                 com.calvolio.api.resource.Resource.Type type = com.calvolio.api.resource.Resource.Type.CompanionInstance.typeForName(locatorName);
                 APIResource[] resources = new APIResource[locatorArray.length()];
 
-                int num1 = 0;
+                int i = 0;
                 int length = locatorArray.length();
 
-                while (num1 < length)
+                while (i < length)
                 {
                     APIResource apiResource = null;
-                    org.json.JSONObject jsonData1;
+                    org.json.JSONObject dataJson;
 
                     try
                     {
-                        jsonData1 = locatorArray.getJSONObject(num1);
-                        kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(jsonData1, "locatorArray.getJSONObject(i)");
+                        dataJson = locatorArray.getJSONObject(i);
+                        kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(dataJson, "locatorArray.getJSONObject(i)");
                     }
                     catch (org.json.JSONException ex)
                     {
-                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromJsonArray()", Logging.ERROR, "Unable to construct individual Resource object in Resource array-- failure parsing JSON data at position {0}: {1}", new string[] { java.lang.String.valueOf(num1), ex.getLocalizedMessage() });
+                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromJsonArray()", Logging.ERROR, "Unable to construct individual Resource object in Resource array-- failure parsing JSON data at position {0}: {1}", new string[] { java.lang.String.valueOf(i), ex.getLocalizedMessage() });
                         com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
                         throw new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
                     }
@@ -1976,47 +1971,47 @@ namespace com.calvolio.api
                         switch (ResourceTypeMap.dom[type.ordinal()])
                         {
                             case 1:
-                                apiResource = new com.calvolio.api.resource.AlbumResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.AlbumResource(config, dataJson);
                                 break;
 
                             case 2:
-                                apiResource = new com.calvolio.api.resource.AlbumImageResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.AlbumImageResource(config, dataJson);
                                 break;
 
                             case 3:
-                                apiResource = new com.calvolio.api.resource.FolderResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.FolderResource(config, dataJson);
                                 break;
 
                             case 4:
-                                apiResource = new com.calvolio.api.resource.ImageResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.ImageResource(config, dataJson);
                                 break;
 
                             case 5:
-                                apiResource = new com.calvolio.api.resource.UserResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.UserResource(config, dataJson);
                                 break;
 
                             case 6:
-                                apiResource = new com.calvolio.api.resource.PageResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.PageResource(config, dataJson);
                                 break;
 
                             case 7:
-                                apiResource = new com.calvolio.api.resource.BioImageResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.BioImageResource(config, dataJson);
                                 break;
 
                             case 8:
-                                apiResource = new com.calvolio.api.resource.AssetResource(config, jsonData1);
+                                apiResource = new com.calvolio.api.resource.AssetResource(config, dataJson);
                                 break;
                         }
                     }
 
                     if (type == null || apiResource == null)
                     {
-                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromJsonArray()", Logging.ERROR, "Unable to construct individual Resource object in Resource array-- unknown Locator type value at position {0}: {1}.", new string[] { java.lang.String.valueOf(num1), locatorName });
+                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromJsonArray()", Logging.ERROR, "Unable to construct individual Resource object in Resource array-- unknown Locator type value at position {0}: {1}.", new string[] { java.lang.String.valueOf(i), locatorName });
                         throw new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
                     }
 
-                    resources[num1] = apiResource;
-                    ++num1;
+                    resources[i] = apiResource;
+                    ++i;
                 }
 
                 return resources;
@@ -2030,7 +2025,7 @@ namespace com.calvolio.api
                 {
                     Logging.logMessage(Logging.NET, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Resource construction requires successful Response ({0})", new string[] { response != null ? java.lang.String.valueOf(response.getStatus()) : "null" });
                     com.calvolio.api.exceptions.HttpProblemException.InitHttpProblemStatics();
-                    throw new com.calvolio.api.exceptions.HttpProblemException("Resource construction requires successful Response.", response != null ? response.getStatus() : -1, (java.lang.Exception)null, 4, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                    throw new com.calvolio.api.exceptions.HttpProblemException("Resource construction requires successful Response.", response != null ? response.getStatus() : com.calvolio.api.exceptions.HttpProblemException.UNKNOWN_RESPONSE_STATUS, (java.lang.Exception)null, 4, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
                 }
 
                 Config config = response.getConfig();
@@ -2046,90 +2041,90 @@ namespace com.calvolio.api
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Invalid JSON while constructing Resource object-- construction failed.", new string[0]);
                     com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
 
-                    com.calvolio.api.exceptions.APIResourceException exception1 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
-                    exception1.setResponseBody(response.getBodyString());
-                    throw exception1;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
                 if (jsonData == null)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Unable to construct Resource object-- no \"Response\" field in response JSON data.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException exception2 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource- no \"Response\" field in JSON response.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
-                    exception2.setResponseBody(response.getBodyString());
-                    throw exception2;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource- no \"Response\" field in JSON response.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
-                string str1, str2;
+                string locator, locatorType;
                 try
                 {
-                    str1 = jsonData.getString("Locator");
-                    str2 = jsonData.getString("LocatorType");
+                    locator = jsonData.getString("Locator");
+                    locatorType = jsonData.getString("LocatorType");
                 }
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Unable to construct Resource object-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
                     com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
 
-                    com.calvolio.api.exceptions.APIResourceException exception3 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
-                    exception3.setResponseBody(response.getBodyString());
-                    throw exception3;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
-                APIResource res_value = null;
+                APIResource resource = null;
 
-                if (str1 != null && str2 != null && kotlin.jvm.@internal.Intrinsics.areEqual(str2, OBJECT_LOCATOR_TYPE))
+                if (locator != null && locatorType != null && kotlin.jvm.@internal.Intrinsics.areEqual(locatorType, OBJECT_LOCATOR_TYPE))
                 {
-                    if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Album"))
+                    if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Album"))
                     {
-                        res_value = new com.calvolio.api.resource.AlbumResource(config, response);
+                        resource = new com.calvolio.api.resource.AlbumResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "AlbumImage"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "AlbumImage"))
                     {
-                        res_value = new com.calvolio.api.resource.AlbumImageResource(config, response);
+                        resource = new com.calvolio.api.resource.AlbumImageResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Folder"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Folder"))
                     {
-                        res_value = new com.calvolio.api.resource.FolderResource(config, response);
+                        resource = new com.calvolio.api.resource.FolderResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Node"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Node"))
                     {
-                        res_value = new com.calvolio.api.resource.NodeResource(config, response);
+                        resource = new com.calvolio.api.resource.NodeResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Image"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Image"))
                     {
-                        res_value = new com.calvolio.api.resource.ImageResource(config, response);
+                        resource = new com.calvolio.api.resource.ImageResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "User"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "User"))
                     {
-                        res_value = new com.calvolio.api.resource.UserResource(config, response);
+                        resource = new com.calvolio.api.resource.UserResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Page"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Page"))
                     {
-                        res_value = new com.calvolio.api.resource.PageResource(config, response);
+                        resource = new com.calvolio.api.resource.PageResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "BioImage"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "BioImage"))
                     {
-                        res_value = new com.calvolio.api.resource.BioImageResource(config, response);
+                        resource = new com.calvolio.api.resource.BioImageResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Story"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Story"))
                     {
-                        res_value = new com.calvolio.api.resource.StoryResource(config, response);
+                        resource = new com.calvolio.api.resource.StoryResource(config, response);
                     }
-                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(str1, "Asset"))
+                    else if (kotlin.jvm.@internal.Intrinsics.areEqual(locator, "Asset"))
                     {
-                        res_value = new com.calvolio.api.resource.AssetResource(config, response);
-                    }
-
-                    if (res_value != null)
-                    {
-                        res_value.setMRequestHeaders(response.getMRequestHeaders());
-                        res_value.setMRequestParameters(response.getMRequestParams());
+                        resource = new com.calvolio.api.resource.AssetResource(config, response);
                     }
 
-                    return res_value;
+                    if (resource != null)
+                    {
+                        resource.setMRequestHeaders(response.getMRequestHeaders());
+                        resource.setMRequestParameters(response.getMRequestParams());
+                    }
+
+                    return resource;
                 }
 
-                Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Unable to construct Resource object-- unknown Locator type: {0}", new string[] { str1 });
+                Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Unable to construct Resource object-- unknown Locator type: {0}", new string[] { locator });
 
                 throw new java.lang.IllegalArgumentException("Resource construction requires LocatorType=\"Object\" with a Resource-type Locator in the Response.");
             }
@@ -2178,7 +2173,7 @@ namespace com.calvolio.api
                 {
                     Logging.logMessage(Logging.NET, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Resource construction requires successful Response ({0})", new string[] { response != null ? java.lang.String.valueOf(response.getStatus()) : "null" });
                     com.calvolio.api.exceptions.HttpProblemException.InitHttpProblemStatics();
-                    throw new com.calvolio.api.exceptions.HttpProblemException("Resource construction requires successful Response.", response != null ? response.getStatus() : -1, (java.lang.Exception)null, 4, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                    throw new com.calvolio.api.exceptions.HttpProblemException("Resource construction requires successful Response.", response != null ? response.getStatus() : com.calvolio.api.exceptions.HttpProblemException.UNKNOWN_RESPONSE_STATUS, (java.lang.Exception)null, 4, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
                 }
 
                 Config config = response.getConfig();
@@ -2194,44 +2189,44 @@ namespace com.calvolio.api
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Invalid JSON while constructing multiple Resource objects-- construction failed: {0}.", new string[] { ex.getLocalizedMessage() });
                     com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
 
-                    com.calvolio.api.exceptions.APIResourceException exception1 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
-                    exception1.setResponseBody(response.getBodyString());
-                    throw exception1;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
                 if (jsonData == null)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- no \"Response\" field in response JSON data.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException exception1 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource- no \"Response\" field in JSON response.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
-                    exception1.setResponseBody(response.getBodyString());
-                    throw exception1;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource- no \"Response\" field in JSON response.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
-                string str1;
-                string str2;
+                string locator;
+                string locatorType;
                 org.json.JSONArray jsonArray;
 
                 try
                 {
-                    str1 = jsonData.getString("Locator");
-                    str2 = jsonData.getString("LocatorType");
+                    locator = jsonData.getString("Locator");
+                    locatorType = jsonData.getString("LocatorType");
 
-                    if (str1 != null && str2 != null && kotlin.jvm.@internal.Intrinsics.areEqual(str2, OBJECTS_LOCATOR_TYPE))
+                    if (locator != null && locatorType != null && kotlin.jvm.@internal.Intrinsics.areEqual(locatorType, OBJECTS_LOCATOR_TYPE))
                     {
                         try
                         {
-                            jsonArray = jsonData.getJSONArray(str1);
+                            jsonArray = jsonData.getJSONArray(locator);
                             kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(jsonArray, "responseJson.getJSONArray(locator)");
                         }
                         catch (org.json.JSONException)
                         {
-                            Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.INFO, "Unable to construct Resource objects-- no Array for Locator \"{0}\".", new string[] { str1 });
+                            Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.INFO, "Unable to construct Resource objects-- no Array for Locator \"{0}\".", new string[] { locator });
                             return null;
                         }
                     }
                     else
                     {
-                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- unknown Locator type: {0}", new string[] { str1 });
+                        Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- unknown Locator type: {0}", new string[] { locator });
                         throw new java.lang.IllegalArgumentException("Multi-Resource construction requires LocatorType=\"Objects\" with an array of Resource-type Locator in the Response.");
                     }
                 }
@@ -2240,23 +2235,23 @@ namespace com.calvolio.api
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
                     com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
 
-                    com.calvolio.api.exceptions.APIResourceException exception1 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
-                    exception1.setResponseBody(response.getBodyString());
-                    throw exception1;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
 
                 try
                 {
-                    return resourcesFromJsonArray(config, jsonArray, str1);
+                    return resourcesFromJsonArray(config, jsonArray, locator);
                 }
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
                     com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
 
-                    com.calvolio.api.exceptions.APIResourceException exception1 = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
-                    exception1.setResponseBody(response.getBodyString());
-                    throw exception1;
+                    com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
+                    exception.setResponseBody(response.getBodyString());
+                    throw exception;
                 }
             }
 
@@ -2332,19 +2327,19 @@ namespace com.calvolio.api
                 kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(locatorType, "locatorType");
                 kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
 
-                java.util.Map m = constructorData;
+                java.util.Map dataMap = constructorData;
 
-                if (m == null)
-                    m = new java.util.HashMap();
+                if (dataMap == null)
+                    dataMap = new java.util.HashMap();
 
-                string str1 = (string)m.get(APIResource.NEW_RESOURCE_USER_NICKNAME_KEY);
-                string str2 = (string)m.get(APIResource.NEW_RESOURCE_FOLDER_PATH_KEY);
-                string str3 = (string)m.get(APIResource.NEW_RESOURCE_FILE_NAME_KEY);
-                string str4 = (string)m.get(APIResource.NEW_RESOURCE_ALBUM_URI_KEY);
-                APIUri apiUri = null;
+                string userNickName = (string)dataMap.get(APIResource.NEW_RESOURCE_USER_NICKNAME_KEY);
+                string folderPath = (string)dataMap.get(APIResource.NEW_RESOURCE_FOLDER_PATH_KEY);
+                string fileName = (string)dataMap.get(APIResource.NEW_RESOURCE_FILE_NAME_KEY);
+                string albumUriString = (string)dataMap.get(APIResource.NEW_RESOURCE_ALBUM_URI_KEY);
+                APIUri albumUri = null;
 
-                if (str4 != null)
-                    apiUri = APIUri.Factory.fromString(config, str4);
+                if (albumUriString != null)
+                    albumUri = APIUri.Factory.fromString(config, albumUriString);
 
                 com.calvolio.api.resource.Resource resource;
 
@@ -2352,8 +2347,8 @@ namespace com.calvolio.api
                 {
                     case "Album":
                         com.calvolio.api.resource.AlbumResource.InitializeAlbumStatics();
-                        kotlin.jvm.@internal.Intrinsics.checkNotNull(str1);
-                        resource = new com.calvolio.api.resource.AlbumResource(config, str1, str2);
+                        kotlin.jvm.@internal.Intrinsics.checkNotNull(userNickName);
+                        resource = new com.calvolio.api.resource.AlbumResource(config, userNickName, folderPath);
                         break;
 
                     case "AlbumImage":
@@ -2361,12 +2356,12 @@ namespace com.calvolio.api
 
                     case "Folder":
                         com.calvolio.api.resource.FolderResource.InitializeFolderStatics();
-                        kotlin.jvm.@internal.Intrinsics.checkNotNull(str1);
-                        resource = new com.calvolio.api.resource.FolderResource(config, str1, str2, (string)null);
+                        kotlin.jvm.@internal.Intrinsics.checkNotNull(userNickName);
+                        resource = new com.calvolio.api.resource.FolderResource(config, userNickName, folderPath, (string)null);
                         break;
 
                     case "Image":
-                        resource = new com.calvolio.api.resource.ImageResource(config, apiUri, str3);
+                        resource = new com.calvolio.api.resource.ImageResource(config, albumUri, fileName);
                         break;
 
                     case "User":
@@ -2374,8 +2369,8 @@ namespace com.calvolio.api
 
                     case "Page":
                         com.calvolio.api.resource.PageResource.InitializeCompanion();
-                        kotlin.jvm.@internal.Intrinsics.checkNotNull(str1);
-                        resource = new com.calvolio.api.resource.PageResource(config, str1, str2);
+                        kotlin.jvm.@internal.Intrinsics.checkNotNull(userNickName);
+                        resource = new com.calvolio.api.resource.PageResource(config, userNickName, folderPath);
                         break;
 
                     default:
