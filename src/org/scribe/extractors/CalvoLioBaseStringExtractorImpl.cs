@@ -68,18 +68,14 @@ namespace org.scribe.extractors
             Intrinsics.checkNotNullParameter(request, "request");
             if (!(request is APIRequest))
             {
-                string str = base.extract(request);
-
-                return str;
+                return base.extract(request);
             }
 
             this.checkPreconditions(request);
             string encodedVerb = OAuthEncoder.encode(request.getVerb().name());
             string encodedUrl = OAuthEncoder.encode(request.getSanitizedUrl());
             string encodedParams = this.getSortedAndEncodedParams((APIRequest)request);
-            string baseString;
-            baseString = java.lang.String.format(AMPERSAND_SEPARATED_STRING, new object[] { encodedVerb, encodedUrl, encodedParams });
-            return baseString;
+            return java.lang.String.format(AMPERSAND_SEPARATED_STRING, new object[] { encodedVerb, encodedUrl, encodedParams });
         }
 
         public sealed class CalvoLioBaseStringExtractorCompanion : java.lang.Object

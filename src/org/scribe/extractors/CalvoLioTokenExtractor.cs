@@ -43,18 +43,13 @@ namespace org.scribe.extractors
             Intrinsics.checkNotNullParameter(response, "response");
             Preconditions.checkEmptyString(response, "Response body is incorrect. Can't extract a token from an empty string");
 
-            Pattern errorRegex = ERROR_REGEX;
-            string str = this.extractIfPresent(response, errorRegex);
-            if (str != null)
+            string oauthProblem = this.extractIfPresent(response, ERROR_REGEX);
+            if (oauthProblem != null)
             {
-                string localObject = str;
-
-                throw new com.calvolio.api.exceptions.OAuthTokenException(localObject, (java.lang.Exception)null, 2, (DefaultConstructorMarker)null);
+                throw new com.calvolio.api.exceptions.OAuthTokenException(oauthProblem, (java.lang.Exception)null, 2, (DefaultConstructorMarker)null);
             }
 
-            Token localToken = base.extract(response);
-
-            return localToken;
+            return base.extract(response);
         }
 
         public sealed class CalvoLioTokenExtractorCompanion : java.lang.Object

@@ -18,9 +18,8 @@ namespace org.scribe.oauth
 			Intrinsics.checkNotNullParameter(tuner, "tuner");
 			this.config.log("obtaining access token from " + this.api.getAccessTokenEndpoint());
 			OAuthRequest oAuthRequest = new OAuthRequest(this.api.getAccessTokenVerb(), this.api.getAccessTokenEndpoint());
-			string text = oAuthRequest.toString();
-			Intrinsics.checkNotNullExpressionValue(text, "request.toString()");
-			string text2 = text;
+			string requestKey = oAuthRequest.toString();
+			Intrinsics.checkNotNullExpressionValue(requestKey, "request.toString()");
 			oAuthRequest.addOAuthParameter("oauth_token", requestToken.getToken());
 			oAuthRequest.addOAuthParameter("oauth_verifier", verifier.getValue());
 			this.config.log("setting token to: " + requestToken.getToken() + " and verifier to: " + verifier);
@@ -32,25 +31,24 @@ namespace org.scribe.oauth
 			string body = response.getBody();
 			this.config.log("response status code: " + response.getCode());
 			this.config.log("response body length: " + (body == null ? 0 : body.Length));
-			string text3 = body;
 			try
 			{
-				Token result = this.api.getAccessTokenExtractor().extract(text3);
+				Token result = this.api.getAccessTokenExtractor().extract(body);
 				Intrinsics.checkNotNullExpressionValue(result, "api.accessTokenExtractor.extract(body)");
 				return result;
 			}
 			catch (OAuthTokenException ex)
 			{
-				if (StringsKt.equals(ex.getMessage(), "timestamp_refused", true) && !this.requestRetried(text2) && this.updateTimestampService(oAuthRequest, response))
+				if (StringsKt.equals(ex.getMessage(), "timestamp_refused", true) && !this.requestRetried(requestKey) && this.updateTimestampService(oAuthRequest, response))
 				{
 					try
 					{
-						this.incrementRequestCounter(text2);
+						this.incrementRequestCounter(requestKey);
 						return this.getAccessToken(requestToken, verifier, tuner);
 					}
 					finally
 					{
-						this.decrementRequestCounter(text2);
+						this.decrementRequestCounter(requestKey);
 					}
 				}
 				throw;
@@ -88,18 +86,18 @@ namespace org.scribe.oauth
 			if (signatureType == SignatureType.Header)
 			{
 				this.config.log("using Http Header signature");
-				string text = this.api.getHeaderExtractor().extract(request);
-				request.addHeader("Authorization", text);
+				string authorizationHeader = this.api.getHeaderExtractor().extract(request);
+				request.addHeader("Authorization", authorizationHeader);
 			}
 			else if (signatureType == SignatureType.QueryString)
 			{
 				this.config.log("using Querystring signature");
 				java.util.Map parameters = request.getOauthParameters();
 				Intrinsics.checkNotNullExpressionValue(parameters, "request.oauthParameters");
-				java.util.Iterator enumerator = parameters.entrySet().iterator();
-				while (enumerator.hasNext())
+				java.util.Iterator iterator = parameters.entrySet().iterator();
+				while (iterator.hasNext())
 				{
-					java.util.Map.Entry entry = (java.util.Map.Entry)enumerator.next();
+					java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
 					string key = (string)entry.getKey();
 					string value = (string)entry.getValue();
 					request.addQuerystringParameter(key, value);
@@ -112,9 +110,8 @@ namespace org.scribe.oauth
 			Intrinsics.checkNotNullParameter(tuner, "tuner");
 			this.config.log("obtaining request token from " + this.api.getRequestTokenEndpoint());
 			OAuthRequest oAuthRequest = new OAuthRequest(this.api.getRequestTokenVerb(), this.api.getRequestTokenEndpoint());
-			string text = oAuthRequest.toString();
-			Intrinsics.checkNotNullExpressionValue(text, "request.toString()");
-			string text2 = text;
+			string requestKey = oAuthRequest.toString();
+			Intrinsics.checkNotNullExpressionValue(requestKey, "request.toString()");
 			this.config.log("setting oauth_callback to " + this.config.getCallback());
 			oAuthRequest.addOAuthParameter("oauth_callback", this.config.getCallback());
 			Token emptyToken = OAuthConstants.EMPTY_TOKEN;
@@ -124,10 +121,9 @@ namespace org.scribe.oauth
 			this.config.log("sending request...");
 			Response response = oAuthRequest.send(tuner);
 			Intrinsics.checkNotNullExpressionValue(response, "response");
-			string text3 = response.getBody();
+			string body = response.getBody();
 			this.config.log("response status code: " + response.getCode());
-			this.config.log("response body length: " + (text3 == null ? 0 : text3.Length));
-			string body = text3;
+			this.config.log("response body length: " + (body == null ? 0 : body.Length));
 			try
 			{
 				Token result = this.api.getRequestTokenExtractor().extract(body);
@@ -136,16 +132,16 @@ namespace org.scribe.oauth
 			}
 			catch (OAuthTokenException ex)
 			{
-				if (StringsKt.equals(ex.getMessage(), "timestamp_refused", true) && !this.requestRetried(text2) && this.updateTimestampService(oAuthRequest, response))
+				if (StringsKt.equals(ex.getMessage(), "timestamp_refused", true) && !this.requestRetried(requestKey) && this.updateTimestampService(oAuthRequest, response))
 				{
 					try
 					{
-						this.incrementRequestCounter(text2);
+						this.incrementRequestCounter(requestKey);
 						return this.getRequestToken(tuner);
 					}
 					finally
 					{
-						this.decrementRequestCounter(text2);
+						this.decrementRequestCounter(requestKey);
 					}
 				}
 				throw;
@@ -156,12 +152,12 @@ namespace org.scribe.oauth
 		{
 			this.config.log("generating signature...");
 			this.config.log("using base64 encoder: " + Base64Encoder.type());
-			string text = this.api.getBaseStringExtractor().extract(request);
-			string text2 = this.api.getSignatureService().getSignature(text, this.config.getApiSecret(), token.getSecret());
-			this.config.log("base string is: " + text);
-			this.config.log("signature is: " + text2);
-			Intrinsics.checkNotNullExpressionValue(text2, "signature");
-			return text2;
+			string baseString = this.api.getBaseStringExtractor().extract(request);
+			string signature = this.api.getSignatureService().getSignature(baseString, this.config.getApiSecret(), token.getSecret());
+			this.config.log("base string is: " + baseString);
+			this.config.log("signature is: " + signature);
+			Intrinsics.checkNotNullExpressionValue(signature, "signature");
+			return signature;
 		}
 
 		private void incrementRequestCounter(string requestKey)
@@ -202,18 +198,18 @@ namespace org.scribe.oauth
 			string timestamp = (string)request.getOauthParameters().get("oauth_timestamp");
 			if (timestamp != null)
 			{
-				long num = java.lang.Long.parseLong(timestamp);
-				string text = response.getHeader("Date");
-				java.util.Date date = APIUtils.dateFromString(text);
+				long requestTimestamp = java.lang.Long.parseLong(timestamp);
+				string dateHeader = response.getHeader("Date");
+				java.util.Date date = APIUtils.dateFromString(dateHeader);
 				if (date == null)
 				{
-					this.config.log("On timestamp error response, 'Date' header value " + text + " not parseable");
+					this.config.log("On timestamp error response, 'Date' header value " + dateHeader + " not parseable");
 					return false;
 				}
-				long num2 = date.getTime() / 1000L - num;
-				if (CalvoLioTimestampServiceImpl.OffsetManager.isSignificantDifference(num2))
+				long offsetSeconds = date.getTime() / 1000L - requestTimestamp;
+				if (CalvoLioTimestampServiceImpl.OffsetManager.isSignificantDifference(offsetSeconds))
 				{
-					CalvoLioTimestampServiceImpl.OffsetManager.adjustServerOffsetSecondsBy(num2);
+					CalvoLioTimestampServiceImpl.OffsetManager.adjustServerOffsetSecondsBy(offsetSeconds);
 					return true;
 				}
 			}
@@ -228,7 +224,7 @@ namespace org.scribe.oauth
 			this.config = config;
 		}
 
-		internal static CalvoLioCompanion CompanionInstance;
+		internal static CalvoLio10aServiceImplCompanion CompanionInstance;
 
 		private readonly DefaultApi10a api;
 
@@ -238,11 +234,11 @@ namespace org.scribe.oauth
 
 		static CalvoLio10aServiceImpl()
 		{
-			CalvoLio10aServiceImpl.CompanionInstance = new CalvoLioCompanion();
+			CalvoLio10aServiceImpl.CompanionInstance = new CalvoLio10aServiceImplCompanion();
 			CalvoLio10aServiceImpl.sRetryCountMap = new java.util.HashMap();
 		}
 
-		public static CalvoLioCompanion Companion
+		public static CalvoLio10aServiceImplCompanion Companion
 		{
 			get
 			{
@@ -250,9 +246,9 @@ namespace org.scribe.oauth
 			}
 		}
 
-		public sealed class CalvoLioCompanion
+		public sealed class CalvoLio10aServiceImplCompanion
 		{
-			internal CalvoLioCompanion()
+			internal CalvoLio10aServiceImplCompanion()
 			{
 			}
 		}

@@ -62,9 +62,7 @@ namespace org.scribe.services
             [MethodImpl(MethodImplOptions.NoInlining)]
             public bool isSignificantDifference(long offsetSeconds)
             {
-                long num1 = CalvoLioTimestampServiceImpl.GetServerOffset() - offsetSeconds;
-                long num2 = java.lang.Math.abs(num1);
-                return num2 > CalvoLioTimestampServiceImpl.SIGNIFICANT_DIFFERENCE_SECONDS;
+                return java.lang.Math.abs(CalvoLioTimestampServiceImpl.GetServerOffset() - offsetSeconds) > CalvoLioTimestampServiceImpl.SIGNIFICANT_DIFFERENCE_SECONDS;
             }
 
             [LineNumberTable(new byte[]{159, 177, 133, 101, 101, 101, 108, 232, 58, 229, 72, 110})]

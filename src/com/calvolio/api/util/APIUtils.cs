@@ -128,8 +128,8 @@ namespace com.calvolio.api.util
 				return null;
 			}
 			SimpleDateFormat simpleDateFormat = new SimpleDateFormat(FORMAT_STRING_ISO_8601_NO_TZ);
-			((DateFormat)simpleDateFormat).setTimeZone(TimeZone.getTimeZone("GMT"));
-			return new StringBuilder().append(((DateFormat)simpleDateFormat).format(date)).append("+00:00").toString();
+			simpleDateFormat.setTimeZone(TimeZone.getTimeZone("GMT"));
+			return new StringBuilder().append(simpleDateFormat.format(date)).append("+00:00").toString();
 		}
 
 		[LineNumberTable(new byte[] { 159, 97, 66, 99, 99, 129, 107, 99, 136, 230, 61, 238, 69, 97, 226, 55, 1 })]

@@ -40,8 +40,7 @@ namespace com.calvolio.api.util
 			: base(@out, bufferSize)
 		{
 			Intrinsics.checkNotNullParameter(@out, "out");
-			ProgressTrackingOutputStream progressTrackingOutputStream = this;
-			mExpectedLength = -1L;
+			mExpectedLength = LENGTH_UNKNOWN;
 		}
 
 		public void setExpectedLength(long length)
@@ -61,7 +60,7 @@ namespace com.calvolio.api.util
 			if (mWriteObserver != null && !mAllBytesWrittenNotified)
 			{
 				com.calvolio.api.callbacks.UploadStreamObserver uploadStreamObserver = mWriteObserver;
-				Intrinsics.checkNotNull((object)uploadStreamObserver);
+				Intrinsics.checkNotNull(uploadStreamObserver);
 				uploadStreamObserver.allBytesWritten(mTotalBytesWritten);
 				mAllBytesWrittenNotified = true;
 			}
@@ -73,7 +72,7 @@ namespace com.calvolio.api.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void updateBytesWritten(int bytesWritten)
 		{
-			int num = 0;
+			int reachedExpectedLength = 0;
 			if (bytesWritten > 0)
 			{
 				mTotalBytesWritten += bytesWritten;
@@ -82,19 +81,19 @@ namespace com.calvolio.api.util
 					if (mTotalBytesWritten == bytesWritten)
 					{
 						com.calvolio.api.callbacks.UploadStreamObserver uploadStreamObserver = mWriteObserver;
-						Intrinsics.checkNotNull((object)uploadStreamObserver);
+						Intrinsics.checkNotNull(uploadStreamObserver);
 						uploadStreamObserver.streamFirstWrite(mExpectedLength);
 					}
 					else
 					{
 						com.calvolio.api.callbacks.UploadStreamObserver uploadStreamObserver2 = mWriteObserver;
-						Intrinsics.checkNotNull((object)uploadStreamObserver2);
+						Intrinsics.checkNotNull(uploadStreamObserver2);
 						uploadStreamObserver2.streamBytesWritten(mTotalBytesWritten, mExpectedLength);
 					}
 				}
-				num = ((mTotalBytesWritten == mExpectedLength) ? 1 : 0);
+				reachedExpectedLength = ((mTotalBytesWritten == mExpectedLength) ? 1 : 0);
 			}
-			if (num != 0)
+			if (reachedExpectedLength != 0)
 			{
 				allBytesWritten();
 			}
@@ -117,9 +116,7 @@ namespace com.calvolio.api.util
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
 		public override void write(byte[] bytes, int offset, int length)
 		{
-			Intrinsics.checkNotNullParameter(
-				(object)bytes
-				, "bytes");
+			Intrinsics.checkNotNullParameter(bytes, "bytes");
 			mInArrayWrite = true;
 			base.write(bytes, offset, length);
 			updateBytesWritten(length);
@@ -132,21 +129,15 @@ namespace com.calvolio.api.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void close()
 		{
-			ProgressTrackingOutputStream self = this;
 			bool flag = false;
-			long num;
-			ProgressTrackingOutputStream closedStream;
 			try
 			{
-				ProgressTrackingOutputStream progressTrackingOutputStream = self;
 				if (mWriteObserver != null)
 				{
 					com.calvolio.api.callbacks.UploadStreamObserver uploadStreamObserver = mWriteObserver;
-					Intrinsics.checkNotNull((object)uploadStreamObserver);
+					Intrinsics.checkNotNull(uploadStreamObserver);
 					uploadStreamObserver.streamClosed();
 				}
-				num = 0L;
-				closedStream = progressTrackingOutputStream;
 				flag = true;
 			}
 			finally
@@ -157,9 +148,8 @@ namespace com.calvolio.api.util
 				}
 			}
 
-			ProgressTrackingOutputStream progressTrackingOutputStream2 = closedStream;
 			base.close();
-			progressTrackingOutputStream2.mTotalBytesWritten = num;
+			mTotalBytesWritten = 0L;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

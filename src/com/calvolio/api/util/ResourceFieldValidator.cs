@@ -75,7 +75,7 @@ namespace com.calvolio.api.util
 
         private const string METHOD_PATCH = "PATCH";
 
-        internal static ValidatorConstants Instance = new ValidatorConstants((DefaultConstructorMarker)null);
+        internal static ResourceFieldValidatorCompanion CompanionInstance = new ResourceFieldValidatorCompanion((DefaultConstructorMarker)null);
 
         public ResourceFieldValidator(JSONObject responseOptions)
         {
@@ -372,8 +372,8 @@ namespace com.calvolio.api.util
             string type = pvals.optString(FIELD_TYPE, "");
             if (Intrinsics.areEqual(type, VALUE_INTEGER))
             {
-                long minValue = pvals.optLong(FIELD_MIN_VALUE, -2147483648L);
-                long maxValue = pvals.optLong(FIELD_MAX_VALUE, 2147483647L);
+                long minValue = pvals.optLong(FIELD_MIN_VALUE, int.MinValue);
+                long maxValue = pvals.optLong(FIELD_MAX_VALUE, int.MaxValue);
                 bool required = pvals.optBoolean(FIELD_REQUIRED, false);
                 if (fieldValue == null)
                 {
@@ -522,22 +522,22 @@ namespace com.calvolio.api.util
             return names;
         }
 
-        public static ValidatorConstants Companion
+        public static ResourceFieldValidatorCompanion Companion
         {
             get
             {
-                return Instance;
+                return CompanionInstance;
             }
         }
 
-        public sealed class ValidatorConstants : Object
+        public sealed class ResourceFieldValidatorCompanion : Object
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public ValidatorConstants(DefaultConstructorMarker marker) : this()
+            public ResourceFieldValidatorCompanion(DefaultConstructorMarker marker) : this()
             {
             }
 
-            private ValidatorConstants()
+            private ResourceFieldValidatorCompanion()
             {
             }
         }

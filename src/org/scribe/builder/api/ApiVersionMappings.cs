@@ -17,9 +17,9 @@ namespace org.scribe.builder.api
 
         static ApiVersionMappings()
         {
-            int[] arr_i = new int[(com.calvolio.api.APIVersion.values().Length)];
-            arr_i[(com.calvolio.api.APIVersion.V2Constant.ordinal())] = 1;
-            ApiVersionOrdinals = arr_i;
+            int[] ordinals = new int[(com.calvolio.api.APIVersion.values().Length)];
+            ordinals[(com.calvolio.api.APIVersion.V2Constant.ordinal())] = 1;
+            ApiVersionOrdinals = ordinals;
         }
     }
 }

@@ -54,8 +54,7 @@ namespace org.scribe.model
                 builder.Append(PARAM_SEPARATOR);
                 builder.Append(item.asUrlEncodedPair());
             }
-            String result = builder.ToString();
-            return result.Substring(1);
+            return builder.ToString().Substring(1);
         }
 
         /**
@@ -157,8 +156,8 @@ namespace org.scribe.model
             {
                 java.util.Map.Entry entry = (java.util.Map.Entry)iterator.next();
                 String key = (String)entry.getKey();
-                String value2 = (String)entry.getValue();
-                @params.add(new APIRequestParam(key, value2));
+                String value = (String)entry.getValue();
+                @params.add(new APIRequestParam(key, value));
             }
         }
 
