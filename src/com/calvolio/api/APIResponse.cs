@@ -81,9 +81,9 @@ namespace com.calvolio.api
 		{
 			if (mSuccess == null)
 			{
-				var num = mResponse.isSuccessful() ? 1 : 0;
-				var num2 = 0;
-				if (mImageUploadResponse && num != 0)
+				var httpOk = mResponse.isSuccessful() ? 1 : 0;
+				var uploadFailed = 0;
+				if (mImageUploadResponse && httpOk != 0)
 				{
 					var bodyString = getBodyString();
 					if (bodyString != null)
@@ -93,7 +93,7 @@ namespace com.calvolio.api
 							var jsonobject = new JSONObject(bodyString);
 							if (jsonobject.has("method") && StringsKt__StringsJVMKt.equals(jsonobject.getString("method"), "calvolio.images.upload", true))
 							{
-								num2 = ((!jsonobject.has("stat") || StringsKt__StringsJVMKt.equals(jsonobject.getString("stat"), "ok", true)) ? 0 : 1);
+								uploadFailed = ((!jsonobject.has("stat") || StringsKt__StringsJVMKt.equals(jsonobject.getString("stat"), "ok", true)) ? 0 : 1);
 							}
 
 							mImageUploadResponseJson = jsonobject;
@@ -105,7 +105,7 @@ namespace com.calvolio.api
 					}
 				}
 
-				mSuccess = java.lang.Boolean.valueOf(num != 0 && num2 == 0);
+				mSuccess = java.lang.Boolean.valueOf(httpOk != 0 && uploadFailed == 0);
 			}
 
 			var b = mSuccess;
@@ -168,23 +168,20 @@ namespace com.calvolio.api
 			var responseJSON = getResponseJSON();
 			if (responseJSON != null)
 			{
-				var @string = responseJSON.getString("Locator");
-				var string2 = responseJSON.getString("LocatorType");
-				if (@string != null && string2 != null)
+				var locatorKey = responseJSON.getString("Locator");
+				var locatorType = responseJSON.getString("LocatorType");
+				if (locatorKey != null && locatorType != null)
 				{
-					var text = string2;
-					var obj = text;
-					var obj2 = java.lang.String.instancehelper_toLowerCase(obj);
-					Intrinsics.checkNotNullExpressionValue(obj2, "(this as java.lang.String).toLowerCase()");
-					var text2 = obj2;
-					if (Intrinsics.areEqual(text2, "object"))
+					var lowerLocatorType = java.lang.String.instancehelper_toLowerCase(locatorType);
+					Intrinsics.checkNotNullExpressionValue(lowerLocatorType, "(this as java.lang.String).toLowerCase()");
+					if (Intrinsics.areEqual(lowerLocatorType, "object"))
 					{
-						return responseJSON.getJSONObject(@string);
+						return responseJSON.getJSONObject(locatorKey);
 					}
 
-					if (Intrinsics.areEqual(text2, "list") || Intrinsics.areEqual(text2, "objects"))
+					if (Intrinsics.areEqual(lowerLocatorType, "list") || Intrinsics.areEqual(lowerLocatorType, "objects"))
 					{
-						return responseJSON.getJSONArray(@string);
+						return responseJSON.getJSONArray(locatorKey);
 					}
 				}
 			}
@@ -313,8 +310,7 @@ namespace com.calvolio.api
 
 			if (uri != null)
 			{
-				var builder = new APIUri.Builder(config, api);
-				return builder.setRelativeUrl(uri).build();
+				return new APIUri.Builder(config, api).setRelativeUrl(uri).build();
 			}
 
 			return null;
@@ -444,7 +440,7 @@ namespace com.calvolio.api
 				try
 				{
 					var b = new byte[2];
-					int count = ((FilterInputStream)pushbackInputStream).read(b);
+					int count = pushbackInputStream.read(b);
 					if (count > 0)
 					{
 						pushbackInputStream.unread(b, 0, count);
@@ -453,7 +449,7 @@ namespace com.calvolio.api
 					if (count == 2 && b[0] == 31 && b[1] == 139)
 					{
 						Logging.logMessage(Logging.NET, "APIResponse", "getBodyInputStream", Logging.VERBOSE, "Response stream GZipped, decoding.", new string[0]);
-						return (FilterInputStream)new GZIPInputStream(pushbackInputStream);
+						return new GZIPInputStream(pushbackInputStream);
 					}
 
 					Logging.logMessage(Logging.NET, "APIResponse", "getBodyInputStream", Logging.VERBOSE, "Response stream NOT GZipped, passing along wrapped original stream.", new string[0]);
@@ -476,7 +472,7 @@ namespace com.calvolio.api
 			Intrinsics.checkNotNullParameter(response, "response");
 			this.config = config;
 			this.api = api;
-			status = -1;
+			status = NO_RESPONSE;
 			mRequestMethod = APIRequest.Factory.getDEFAULT_METHOD();
 			mImageUploadResponse = imageUploadResponse;
 			mResponse = response;
@@ -539,8 +535,7 @@ namespace com.calvolio.api
 
 		protected internal void setImageUploadResponse(bool b)
 		{
-			int num = (b ? 1 : 0);
-			mImageUploadResponse = (num != 0);
+			mImageUploadResponse = b;
 		}
 
 		protected internal JSONObject getMImageUploadResponseJson()
@@ -558,10 +553,10 @@ namespace com.calvolio.api
 			return mRequestMethod;
 		}
 
-		public void setMRequestMethod(APIRequest.APIRequestMethod aPIRequestMethod)
+		public void setMRequestMethod(APIRequest.APIRequestMethod requestMethod)
 		{
-			Intrinsics.checkNotNullParameter(aPIRequestMethod, "<set-?>");
-			mRequestMethod = aPIRequestMethod;
+			Intrinsics.checkNotNullParameter(requestMethod, "<set-?>");
+			mRequestMethod = requestMethod;
 		}
 
 		public void setMRequestHeaders(Map map)
@@ -569,9 +564,9 @@ namespace com.calvolio.api
 			mRequestHeaders = map;
 		}
 
-		public void setMRequestParams(List @object)
+		public void setMRequestParams(List requestParams)
 		{
-			mRequestParams = @object;
+			mRequestParams = requestParams;
 		}
 
 		public string getMRequestContentType()
@@ -684,26 +679,24 @@ namespace com.calvolio.api
 				{
 					var mrequestParams = owner.getMRequestParams();
 					Intrinsics.checkNotNull(mrequestParams);
-					requestParams = CollectionsKt___CollectionsKt.toMutableList((Collection)mrequestParams);
+					requestParams = CollectionsKt___CollectionsKt.toMutableList(mrequestParams);
 				}
 
-				var list = requestParams;
-				var c = (Collection)list;
-				if (!c.isEmpty())
+				if (!requestParams.isEmpty())
 				{
-					APIRequestParam.Statics.removeNamedParamFromParamList(list, "count");
-					APIRequestParam.Statics.removeNamedParamFromParamList(list, "start");
+					APIRequestParam.Statics.removeNamedParamFromParamList(requestParams, "count");
+					APIRequestParam.Statics.removeNamedParamFromParamList(requestParams, "start");
 				}
 
-				Map hashMap = new HashMap(owner.getMRequestHeaders() ?? new HashMap());
-				if (hashMap.get("Authorization") != null)
+				Map headers = new HashMap(owner.getMRequestHeaders() ?? new HashMap());
+				if (headers.get("Authorization") != null)
 				{
-					hashMap.remove("Authorization");
+					headers.remove("Authorization");
 				}
 
 				return new APIRequest.BuilderWithUri(pageUri.uriString()).setConfig(
 					owner.getConfig()).setMethod(owner.getMRequestMethod()).addParameters(
-						list).addHeaders(hashMap).build().execute();
+						requestParams).addHeaders(headers).build().execute();
 			}
 
 			public APIUri getPrevPageUri()

@@ -45,7 +45,7 @@ namespace com.calvolio.api
         {
             Intrinsics.checkNotNullParameter(loggerName, "loggerName");
             Intrinsics.checkNotNullParameter(@params, "params");
-            Logging.logMessage(Logging.getLogger(loggerName), sourceClass, sourceMethod, level, msg, (string[])java.util.Arrays.copyOf((object[])@params, @params.Length));
+            Logging.logMessage(Logging.getLogger(loggerName), sourceClass, sourceMethod, level, msg, (string[])java.util.Arrays.copyOf(@params, @params.Length));
         }
 
         public static void logMessage(string loggerName, Level level, string msg, params string[] @params)
@@ -53,7 +53,7 @@ namespace com.calvolio.api
             Intrinsics.checkNotNullParameter(loggerName, "loggerName");
             Intrinsics.checkNotNullParameter(level, "level");
             Intrinsics.checkNotNullParameter(@params, "params");
-            Logging.logMessage(Logging.getLogger(loggerName), level, msg, (string[])java.util.Arrays.copyOf((object[])@params, @params.Length));
+            Logging.logMessage(Logging.getLogger(loggerName), level, msg, (string[])java.util.Arrays.copyOf(@params, @params.Length));
         }
 
         public static void logMessage(string loggerName, string sourceClass, string sourceMethod, Level level, string msg, Exception thrown)
@@ -98,8 +98,7 @@ namespace com.calvolio.api
         {
             Intrinsics.checkNotNullParameter(loggerName, "loggerName");
             Intrinsics.checkNotNullParameter(handler, "handler");
-            string message = "Must enable logging before adding handlers.";
-            this.failOnDisabled(message);
+            this.failOnDisabled("Must enable logging before adding handlers.");
             Logger logger = Logging.getLogger(loggerName);
             if (formatter != null)
             {
@@ -107,9 +106,8 @@ namespace com.calvolio.api
             }
             else if (handler.getFormatter() == null || !(handler.getFormatter() is Logging.ValidationMessageFormatter) && !Logging.sDontOverrideFormatter)
             {
-                Handler handler2 = handler;
                 Logging.SimpleFormatter.EnsureLoaded();
-                handler2.setFormatter(new Logging.SimpleFormatter(Logging.sLogDateFormatString));
+                handler.setFormatter(new Logging.SimpleFormatter(Logging.sLogDateFormatString));
             }
             logger.addHandler(handler);
         }
@@ -124,14 +122,13 @@ namespace com.calvolio.api
          object obj)
         {
             if ((i & 4) != 0)
-                f = (Formatter)null;
+                f = null;
             l.addHandlerToLogger(str, h, f);
         }
 
         public static void enableLogging(Level initialLevel)
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -140,17 +137,17 @@ namespace com.calvolio.api
                 if (isDisabled())
                 {
                     API_LOGGER = Logging.SharedInstance.createLogger(ROOT, false, sLastInitialLoggingLevel);
-                    Logger logger = Logging.SharedInstance.createChildLogger(VALIDATION);
-                    Logger logger2 = Logging.SharedInstance.createChildLogger(TIMING);
-                    Logger logger3 = Logging.SharedInstance.createChildLogger(NET);
-                    Logger logger4 = Logging.SharedInstance.createChildLogger(OAUTH);
+                    Logger validationLogger = Logging.SharedInstance.createChildLogger(VALIDATION);
+                    Logger timingLogger = Logging.SharedInstance.createChildLogger(TIMING);
+                    Logger netLogger = Logging.SharedInstance.createChildLogger(NET);
+                    Logger oauthLogger = Logging.SharedInstance.createChildLogger(OAUTH);
                     ALL_LOGGERS = new Logger[5]
                     {
                         API_LOGGER,
-                        logger,
-                        logger2,
-                        logger3,
-                        logger4
+                        validationLogger,
+                        timingLogger,
+                        netLogger,
+                        oauthLogger
                     };
                 }
             }
@@ -180,8 +177,7 @@ namespace com.calvolio.api
 
         public static void enableLogging(Level level, Handler handler)
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -214,17 +210,15 @@ namespace com.calvolio.api
 
         public static void disableDataValidationLogging()
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
                 if (!Logging.isDisabled() && Logging.mValidationHandler != null)
                 {
-                    string str = Logging.VALIDATION;
                     Handler handler = Logging.mValidationHandler;
                     Intrinsics.checkNotNull(handler);
-                    Logging.removeHandlerFromLogger(str, handler);
+                    Logging.removeHandlerFromLogger(Logging.VALIDATION, handler);
                     Logging.mValidationHandler = null;
                 }
             }
@@ -253,7 +247,7 @@ namespace com.calvolio.api
             Intrinsics.checkNotNullParameter(logger, "logger");
             Intrinsics.checkNotNullParameter(level, "level");
             Intrinsics.checkNotNullParameter(@params, "params");
-            logger.log(level, msg, (object[])@params);
+            logger.log(level, msg, @params);
         }
 
         public static void logMessage(Logger logger, string sourceClass, string sourceMethod, Level level, string msg, Exception thrown)
@@ -266,7 +260,7 @@ namespace com.calvolio.api
         {
             Intrinsics.checkNotNullParameter(logger, "logger");
             Intrinsics.checkNotNullParameter(@params, "params");
-            logger.logp(level, sourceClass, sourceMethod, msg, (object[])@params);
+            logger.logp(level, sourceClass, sourceMethod, msg, @params);
         }
 
         private Logging() : base() { }
@@ -345,14 +339,12 @@ namespace com.calvolio.api
 
         public static void setLoggerCanOverrideFormatting(bool canOverrideFormatting)
         {
-            int a = canOverrideFormatting ? 1 : 0;
-            Logging.sDontOverrideFormatter = a != 0 ? 0 != 0 : true;
+            Logging.sDontOverrideFormatter = !canOverrideFormatting;
         }
 
         public static void enableDataValidationLogging()
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -365,11 +357,9 @@ namespace com.calvolio.api
                 if (Logging.mValidationHandler == null)
                 {
                     Logging.mValidationHandler = new Logging.ValidationMessageHandler();
-                    Logging logging = Logging.SharedInstance;
-                    string str = Logging.VALIDATION;
                     Handler handler = Logging.mValidationHandler;
                     Intrinsics.checkNotNull(handler);
-                    Logging.AddHandlerToLoggerWithDefaults(logging, str, handler, null, 4, null);
+                    Logging.AddHandlerToLoggerWithDefaults(Logging.SharedInstance, Logging.VALIDATION, handler, null, 4, null);
                     Logging.setLevelForLogger(Logging.VALIDATION, Logging.WARN);
                 }
                 else
@@ -419,8 +409,7 @@ namespace com.calvolio.api
 
         public static void enableVerboseLoggingToConsole()
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -438,8 +427,7 @@ namespace com.calvolio.api
 
         public static void enableLogging(Handler handler)
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -456,8 +444,7 @@ namespace com.calvolio.api
 
         public static void enableLogging()
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -473,8 +460,7 @@ namespace com.calvolio.api
 
         public static void disableLogging()
         {
-            java.lang.Class class_ = ikvm.@internal.ClassLiteral<Logging>.Value;
-            object class_lock = class_;
+            object class_lock = ikvm.@internal.ClassLiteral<Logging>.Value;
             System.Threading.Monitor.Enter(class_lock);
             try
             {
@@ -515,8 +501,7 @@ namespace com.calvolio.api
 
         static Logging()
         {
-            Logging logging = new Logging();
-            Logging.SharedInstance = logging;
+            Logging.SharedInstance = new Logging();
             java.lang.Package package = ikvm.@internal.ClassLiteral<Logging>.Value.getPackage();
             Intrinsics.checkNotNullExpressionValue(package, "Logging::class.java.getPackage()");
             string name = package.getName();
@@ -611,22 +596,21 @@ namespace com.calvolio.api
                 java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
                 if (this.includeDate)
                 {
-                    SimpleDateFormat simpleDateFormat = this.sdf;
-                    stringBuilder.append(((DateFormat)simpleDateFormat).format(new java.util.Date(@record.getMillis()))).append(" ");
+                    stringBuilder.append(this.sdf.format(new java.util.Date(@record.getMillis()))).append(" ");
                 }
                 if (this.includeLevel)
                 {
-                    string text;
+                    string levelName;
                     if (level is Logging.CustomLevel)
                     {
-                        text = ((Logging.CustomLevel)level).shortName();
+                        levelName = ((Logging.CustomLevel)level).shortName();
                     }
                     else
                     {
                         Intrinsics.checkNotNullExpressionValue(level, "l");
-                        text = level.getName();
+                        levelName = level.getName();
                     }
-                    stringBuilder.append(text);
+                    stringBuilder.append(levelName);
                 }
                 if (!Intrinsics.areEqual(sourceClassName, Logging.GetClassName(Logging.SharedInstance)))
                 {
@@ -644,9 +628,9 @@ namespace com.calvolio.api
                     }
                 }
                 stringBuilder.append(": ").append(base.formatMessage(@record)).append("\n");
-                string text3 = stringBuilder.toString();
-                Intrinsics.checkNotNullExpressionValue(text3, "sb.toString()");
-                return text3;
+                string formatted = stringBuilder.toString();
+                Intrinsics.checkNotNullExpressionValue(formatted, "sb.toString()");
+                return formatted;
             }
 
             public void setIncludeDate(bool includeDate)
@@ -779,11 +763,10 @@ namespace com.calvolio.api
                 }
                 java.util.List list = this.mLog;
                 Intrinsics.checkNotNull(list);
-                Logging.ValidationMessageHandler validationMessageHandler = this;
                 long millis = record.getMillis();
                 string text = base.getFormatter().format(record);
                 Intrinsics.checkNotNullExpressionValue(text, "formatter.format(record)");
-                list.add(new Logging.ValidationMessageHandler.MessageRecord(validationMessageHandler, millis, text));
+                list.add(new Logging.ValidationMessageHandler.MessageRecord(this, millis, text));
             }
 
             public void clearBefore(long millisAgo)
@@ -794,26 +777,26 @@ namespace com.calvolio.api
                     Intrinsics.checkNotNull(list);
                     if (list.size() > 0)
                     {
-                        long num = java.lang.System.currentTimeMillis() - millisAgo;
+                        long cutoffMillis = java.lang.System.currentTimeMillis() - millisAgo;
                         java.util.List list2 = this.mLog;
                         Intrinsics.checkNotNull(list2);
-                        int num2 = ((java.util.Collection)list2).size();
-                        num2--;
+                        int index = list2.size();
+                        index--;
                         while (true)
                         {
-                            if (num2 < 0)
+                            if (index < 0)
                             {
                                 break;
                             }
                             java.util.List list3 = this.mLog;
                             Intrinsics.checkNotNull(list3);
-                            if (((Logging.ValidationMessageHandler.MessageRecord)list3.get(num2)).getMMillis() < num)
+                            if (((Logging.ValidationMessageHandler.MessageRecord)list3.get(index)).getMMillis() < cutoffMillis)
                             {
                                 java.util.List list4 = this.mLog;
                                 Intrinsics.checkNotNull(list4);
-                                list4.remove(num2);
+                                list4.remove(index);
                             }
-                            num2--;
+                            index--;
                         }
                     }
                 }

@@ -31,7 +31,7 @@ public static void InitializeStatics()
 public string uriString()
 {
 string ascii = this.getAsciiUriString();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)ascii);
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(ascii);
 return ascii;
 }
 
@@ -61,7 +61,7 @@ if (this.mUriStringAscii == null)
 {
 if (this.mUriString == null)
 {
-return (string)null;
+return null;
 }
 try
 {
@@ -89,87 +89,87 @@ return this.mUriStringAscii;
 109, 197, 127, 2, 107, 123, 169, 173, 
 104, 127, 23, 137, 237, 69, 104, 123, 
 137, 141, 168, 140})]
-private APIUri(APIUri.Builder obj0)
+private APIUri(APIUri.Builder builder)
 {
-string baseUriForConfig = obj0.getApi().getBaseUriForConfig(obj0.getConfig());
+string baseUriForConfig = builder.getApi().getBaseUriForConfig(builder.getConfig());
 global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder(baseUriForConfig);
-if (obj0.getUri() != null)
+if (builder.getUri() != null)
 {
-if (!(obj0.getMType() == null & obj0.getMKey() == null & obj0.getMAction() == null))
+if (!(builder.getMType() == null & builder.getMKey() == null & builder.getMAction() == null))
 {
 throw new global::java.lang.IllegalArgumentException("APIUri can either specify a Url, or type[/key][/action], but not both.");
 }
-if (obj0.getTreatAsAbsolute())
+if (builder.getTreatAsAbsolute())
 {
-string uri1 = obj0.getUri();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)uri1);
-string trimmed = global::java.lang.String.instancehelper_trim(uri1);
+string absoluteUri = builder.getUri();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(absoluteUri);
+string trimmed = global::java.lang.String.instancehelper_trim(absoluteUri);
 if (trimmed.StartsWith("/", global::System.StringComparison.Ordinal))
 {
-obj0.setAbsoluteUrl(stringBuilder.append(obj0.getUri()).toString());
+builder.setAbsoluteUrl(stringBuilder.append(builder.getUri()).toString());
 }
 }
-string uri3 = obj0.getUri();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)uri3);
-string id = global::java.lang.String.instancehelper_toLowerCase(uri3);
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue((object)id, "(this as java.lang.String).toLowerCase()");
-if (obj0.getTreatAsAbsolute() || APIUri.CALVOLIO_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(id)) || id.StartsWith(global::java.lang.String.instancehelper_toLowerCase(baseUriForConfig), global::System.StringComparison.Ordinal))
+string uri = builder.getUri();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(uri);
+string lowerUri = global::java.lang.String.instancehelper_toLowerCase(uri);
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullExpressionValue(lowerUri, "(this as java.lang.String).toLowerCase()");
+if (builder.getTreatAsAbsolute() || APIUri.CALVOLIO_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(lowerUri)) || lowerUri.StartsWith(global::java.lang.String.instancehelper_toLowerCase(baseUriForConfig), global::System.StringComparison.Ordinal))
 {
-this.mUriString = obj0.getUri();
+this.mUriString = builder.getUri();
 }
-else if (APIUri.CALVOLIO_ABS_REL_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(id)))
+else if (APIUri.CALVOLIO_ABS_REL_URI_MATCH_REGEXP.matches(global::java.lang.CharSequence.Cast(lowerUri)))
 {
-this.mUriString = new global::java.lang.StringBuilder().append(baseUriForConfig).append(obj0.getUri()).toString();
+this.mUriString = new global::java.lang.StringBuilder().append(baseUriForConfig).append(builder.getUri()).toString();
 }
 else
 {
-stringBuilder.append("/api/").append(obj0.getApi().getVersion().toString());
-string uri2 = obj0.getUri();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)uri2);
-if (!uri2.StartsWith("/", global::System.StringComparison.Ordinal))
+stringBuilder.append("/api/").append(builder.getApi().getVersion().toString());
+string relativeUri = builder.getUri();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(relativeUri);
+if (!relativeUri.StartsWith("/", global::System.StringComparison.Ordinal))
 {
 stringBuilder.append('/');
 }
-stringBuilder.append(obj0.getUri());
+stringBuilder.append(builder.getUri());
 }
 }
 else
 {
-stringBuilder.append("/api/").append(obj0.getApi().getVersion().toString());
-if (obj0.getMType() != null)
+stringBuilder.append("/api/").append(builder.getApi().getVersion().toString());
+if (builder.getMType() != null)
 {
-string mtype1 = obj0.getMType();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)mtype1);
-if (!mtype1.StartsWith("/", global::System.StringComparison.Ordinal))
-{
-stringBuilder.append('/');
-}
-stringBuilder.append(obj0.getMType());
-if (obj0.getMKey() != null)
-{
-string mtype3 = obj0.getMType();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)mtype3);
-if (!mtype3.EndsWith("/", global::System.StringComparison.Ordinal))
-{
-string str1 = obj0.getMKey();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)str1);
-if (!str1.StartsWith("/", global::System.StringComparison.Ordinal))
+string type = builder.getMType();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(type);
+if (!type.StartsWith("/", global::System.StringComparison.Ordinal))
 {
 stringBuilder.append('/');
 }
-}
-stringBuilder.append(obj0.getMKey());
-}
-}
-if (obj0.getMAction() != null)
+stringBuilder.append(builder.getMType());
+if (builder.getMKey() != null)
 {
-string maction = obj0.getMAction();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)maction);
+string typeBeforeKey = builder.getMType();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(typeBeforeKey);
+if (!typeBeforeKey.EndsWith("/", global::System.StringComparison.Ordinal))
+{
+string key = builder.getMKey();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(key);
+if (!key.StartsWith("/", global::System.StringComparison.Ordinal))
+{
+stringBuilder.append('/');
+}
+}
+stringBuilder.append(builder.getMKey());
+}
+}
+if (builder.getMAction() != null)
+{
+string maction = builder.getMAction();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(maction);
 if (!maction.StartsWith("!", global::System.StringComparison.Ordinal))
 {
 stringBuilder.append('!');
 }
-stringBuilder.append(obj0.getMAction());
+stringBuilder.append(builder.getMAction());
 }
 }
 if (this.mUriString == null)
@@ -242,8 +242,7 @@ public sealed class UriFactory : global::java.lang.Object
 [global::kotlin.jvm.JvmStatic]
 public global::com.calvolio.api.APIUri fromString(string uriString)
 {
-APIUri.UriFactory factory = this;
-return factory.fromString(factory.getDefaultConfig(), uriString);
+return this.fromString(this.getDefaultConfig(), uriString);
 }
 
 /// <summary>Convenience method to create an [APIUri] object from a `uriString` string and `Config`.</summary>
@@ -252,9 +251,8 @@ return factory.fromString(factory.getDefaultConfig(), uriString);
 [global::kotlin.jvm.JvmStatic]
 public global::com.calvolio.api.APIUri fromString(global::com.calvolio.api.Config config, string uriString)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)config, "config");
-APIUri.Builder builder = new APIUri.Builder(config, config.getCalvoLioApiInstance());
-return builder.setUrl(uriString).build();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
+return new APIUri.Builder(config, config.getCalvoLioApiInstance()).setUrl(uriString).build();
 }
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -263,11 +261,11 @@ return builder.setUrl(uriString).build();
 159, 179, 103, 148})]
 private global::com.calvolio.api.Config getDefaultConfig()
 {
-if ((object)global::com.calvolio.api.APIUri.GetEmptyConfig() == null)
+if (global::com.calvolio.api.APIUri.GetEmptyConfig() == null)
 global::com.calvolio.api.APIUri.SetEmptyConfig(new global::com.calvolio.api.Config("", ""));
-global::com.calvolio.api.Config sEmptyConfig = global::com.calvolio.api.APIUri.GetEmptyConfig();
-global::kotlin.jvm.@internal.Intrinsics.checkNotNull((object)sEmptyConfig);
-return sEmptyConfig;
+global::com.calvolio.api.Config emptyConfig = global::com.calvolio.api.APIUri.GetEmptyConfig();
+global::kotlin.jvm.@internal.Intrinsics.checkNotNull(emptyConfig);
+return emptyConfig;
 }
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -302,8 +300,8 @@ private string mAction;
 102, 103, 103})]
 public Builder(global::com.calvolio.api.Config config, global::org.scribe.builder.api.CalvoLioApi api)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)config, "config");
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)api, "api");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(api, "api");
 this.config = config;
 this.api = api;
 }
@@ -407,9 +405,9 @@ if (url.IndexOf('!') >= 0)
 {
 throw new global::java.lang.IllegalArgumentException("APIUri.Builder adding action to url- url appears to already contains action");
 }
-int num = url.IndexOf('?');
-if (num >= 0)
-return new global::java.lang.StringBuilder().append(url.Substring(0, num)).append("!").append(action).append(url.Substring(num)).toString();
+int queryStart = url.IndexOf('?');
+if (queryStart >= 0)
+return new global::java.lang.StringBuilder().append(url.Substring(0, queryStart)).append("!").append(action).append(url.Substring(queryStart)).toString();
 else
 return new global::java.lang.StringBuilder().append(url).append('!').append(action).toString();
 }
@@ -426,7 +424,7 @@ return this;
 [global::IKVM.Attributes.LineNumberTable((ushort)140)]
 public void setConfig(global::com.calvolio.api.Config value)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)value, "<set-?>");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(value, "<set-?>");
 this.config = value;
 }
 
@@ -434,7 +432,7 @@ this.config = value;
 [global::IKVM.Attributes.LineNumberTable((ushort)141)]
 public void setApi(global::org.scribe.builder.api.CalvoLioApi value)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)value, "<set-?>");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(value, "<set-?>");
 this.api = value;
 }
 
@@ -468,7 +466,7 @@ this.mAction = value;
 159, 104, 107, 109})]
 public global::com.calvolio.api.APIUri.Builder fromUri(global::com.calvolio.api.APIUri uri)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)uri, "uri");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(uri, "uri");
 this.setUrl(uri.uriString());
 return this;
 }
@@ -478,7 +476,7 @@ return this;
 159, 103, 139, 110})]
 public global::com.calvolio.api.APIUri.Builder fromUriWithAction(global::com.calvolio.api.APIUri uri, string action)
 {
-global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter((object)uri, "uri");
+global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(uri, "uri");
 this.setBaseUrlAndAction(uri.uriString(), action);
 return this;
 }
@@ -488,7 +486,7 @@ return this;
 [global::IKVM.Attributes.LineNumberTable((ushort)185)]
 public global::com.calvolio.api.APIUri.Builder setType(string type)
 {
-return this.setTypeWithKeyAndAction(type, (string)null, (string)null);
+return this.setTypeWithKeyAndAction(type, null, null);
 }
 
 /// <summary>Specifies a key for this `uri`, setting [mType] and [mAction] to `null`</summary>
@@ -496,7 +494,7 @@ return this.setTypeWithKeyAndAction(type, (string)null, (string)null);
 [global::IKVM.Attributes.LineNumberTable((ushort)189)]
 public global::com.calvolio.api.APIUri.Builder setKey(string key)
 {
-return this.setTypeWithKeyAndAction((string)null, key, (string)null);
+return this.setTypeWithKeyAndAction(null, key, null);
 }
 
 /// <summary>Specifies an action for this `uri`, setting [mType] and [mKey] to `null`</summary>
@@ -504,7 +502,7 @@ return this.setTypeWithKeyAndAction((string)null, key, (string)null);
 [global::IKVM.Attributes.LineNumberTable((ushort)193)]
 public global::com.calvolio.api.APIUri.Builder setAction(string action)
 {
-return this.setTypeWithKeyAndAction((string)null, (string)null, action);
+return this.setTypeWithKeyAndAction(null, null, action);
 }
 
 /// <summary>Specifies a type and key for this `uri`, setting [mAction] to `null`</summary>
@@ -512,7 +510,7 @@ return this.setTypeWithKeyAndAction((string)null, (string)null, action);
 [global::IKVM.Attributes.LineNumberTable((ushort)197)]
 public global::com.calvolio.api.APIUri.Builder setTypeWithKey(string type, string key)
 {
-return this.setTypeWithKeyAndAction(type, key, (string)null);
+return this.setTypeWithKeyAndAction(type, key, null);
 }
 
 /// <summary>Specifies a type and an action for this `uri`, setting [mKey] to `null`</summary>
@@ -520,7 +518,7 @@ return this.setTypeWithKeyAndAction(type, key, (string)null);
 [global::IKVM.Attributes.LineNumberTable((ushort)201)]
 public global::com.calvolio.api.APIUri.Builder setTypeWithAction(string type, string action)
 {
-return this.setTypeWithKeyAndAction(type, (string)null, action);
+return this.setTypeWithKeyAndAction(type, null, action);
 }
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
