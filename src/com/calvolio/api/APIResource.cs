@@ -1011,15 +1011,15 @@ namespace com.calvolio.api
             {
                 if (this.mPOSTUri == null)
                 {
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
                     throw new com.calvolio.api.exceptions.APIResourceException("Error: can't save new Resource of type " + this.getLocatorName() + "... POSTable URI not known.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
                 }
 
-                com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
                 throw new com.calvolio.api.exceptions.APIResourceException("Error: trying to save new Resource of type " + this.getLocatorName() + "... does not support POST.", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null);
             }
 
-            com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+            com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
             this.handleFailOnSave(null, new com.calvolio.api.exceptions.APIResourceException("Can't save resource of type: " + this.getLocatorName() + ".", (java.lang.Exception)null, 2, (kotlin.jvm.@internal.DefaultConstructorMarker)null));
             return false;
         }
@@ -1962,7 +1962,7 @@ namespace com.calvolio.api
                     catch (org.json.JSONException ex)
                     {
                         Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromJsonArray()", Logging.ERROR, "Unable to construct individual Resource object in Resource array-- failure parsing JSON data at position {0}: {1}", new string[] { java.lang.String.valueOf(i), ex.getLocalizedMessage() });
-                        com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                        com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
                         throw new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
                     }
 
@@ -2039,7 +2039,7 @@ namespace com.calvolio.api
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Invalid JSON while constructing Resource object-- construction failed.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
 
                     com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
                     exception.setResponseBody(response.getBodyString());
@@ -2063,7 +2063,7 @@ namespace com.calvolio.api
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromResponse()", Logging.ERROR, "Unable to construct Resource object-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
 
                     com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
                     exception.setResponseBody(response.getBodyString());
@@ -2149,7 +2149,7 @@ namespace com.calvolio.api
                         throw;
 
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourceFromUri()", Logging.ERROR, "Unable to construct Resource object from URI {0}: {1}", new string[] { uri, exception.getLocalizedMessage() });
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
                     throw new com.calvolio.api.exceptions.APIResourceException("Error: Resource construction failed with Exception executing request: " + exception.getMessage(), exception);
                 }
             }
@@ -2187,7 +2187,7 @@ namespace com.calvolio.api
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Invalid JSON while constructing multiple Resource objects-- construction failed: {0}.", new string[] { ex.getLocalizedMessage() });
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
 
                     com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s) from response- invalid or incomplete JSON data returned from server.", ex);
                     exception.setResponseBody(response.getBodyString());
@@ -2233,7 +2233,7 @@ namespace com.calvolio.api
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
 
                     com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
                     exception.setResponseBody(response.getBodyString());
@@ -2247,7 +2247,7 @@ namespace com.calvolio.api
                 catch (org.json.JSONException ex)
                 {
                     Logging.logMessage(Logging.ROOT, LOGGING_CLASS, "resourcesFromResponse()", Logging.ERROR, "Unable to construct Resource objects-- missing \"Locator\" or \"LocatorType\" field in response JSON data.", new string[0]);
-                    com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
+                    com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
 
                     com.calvolio.api.exceptions.APIResourceException exception = new com.calvolio.api.exceptions.APIResourceException("Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.", ex);
                     exception.setResponseBody(response.getBodyString());

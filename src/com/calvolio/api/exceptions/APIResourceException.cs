@@ -9,9 +9,9 @@ namespace com.calvolio.api.exceptions
         public const string RESOURCE_JSON_NO_RESPONSE_FIELD = "Error constructing Resource- no \"Response\" field in JSON response.";
         public const string RESOURCE_JSON_LOCATOR_ERROR = "Error constructing Resource(s)- missing valid \"Locator\" or \"LocatorType\" field in Response data.";
         public const string RESOURCE_JSON_MULTI_LOCATOR_ERROR = "Error constructing multiple Resources- missing array of Resource data for Locator type";
-        internal static APIResourceException.ResourceExceptionCompanion CompanionInstance2;
+        internal static APIResourceException.ResourceExceptionCompanion ResourceExceptionCompanionInstance;
 
-        public static void InitializeClass2()
+        public static void InitResourceExceptionStatics()
         {
         }
 
@@ -36,14 +36,14 @@ namespace com.calvolio.api.exceptions
         static APIResourceException()
         {
             APIException.InitializeClass();
-            CompanionInstance2 = new APIResourceException.ResourceExceptionCompanion(null);
+            ResourceExceptionCompanionInstance = new APIResourceException.ResourceExceptionCompanion(null);
         }
 
         public static new APIResourceException.ResourceExceptionCompanion Companion
         {
             get
             {
-                return CompanionInstance2;
+                return ResourceExceptionCompanionInstance;
             }
         }
 

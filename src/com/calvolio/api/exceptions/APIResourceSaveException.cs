@@ -80,7 +80,7 @@ namespace com.calvolio.api.exceptions {
         
         private const string DEFAULT_FAILURE_MESSAGE = "Save failed";
         
-        internal static APIResourceSaveCompanion CompanionInstance3;
+        internal static APIResourceSaveCompanion APIResourceSaveCompanionInstance;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -130,8 +130,8 @@ namespace com.calvolio.api.exceptions {
                 197})]
         public APIResourceSaveException(global::com.calvolio.api.APIResponse response) : 
                 base(null, null) {
-            this.errorCode = ((int)(-1));
-            if ((object)response != null) {
+            this.errorCode = ERROR_CODE_NONE;
+            if (response != null) {
                 this.setResponseBody(response.getBodyString());
                 int code;
                 code = response.getStatus();
@@ -145,7 +145,7 @@ namespace com.calvolio.api.exceptions {
                     this.nonspecificCause = true;
                 }
                 this.setErrorCodeAndMessage(code, message);
-                this.retryable = APIResourceSaveCompanion.IsRetryableCode(CompanionInstance3, code);
+                this.retryable = APIResourceSaveCompanion.IsRetryableCode(APIResourceSaveCompanionInstance, code);
                 string responseString;
                 try {
                     responseString = java.lang.String.valueOf(response.getResponseJSON());
@@ -177,10 +177,10 @@ namespace com.calvolio.api.exceptions {
                 15})]
         public APIResourceSaveException(global::java.lang.Exception cause) : 
                 base(null, cause) {
-            this.errorCode = ((int)(-1));
+            this.errorCode = ERROR_CODE_NONE;
             string errorMessage;
-            if ((object)cause != null) {
-                errorMessage = java.lang.Throwable.instancehelper_getLocalizedMessage(((global::System.Exception)(cause)));
+            if (cause != null) {
+                errorMessage = java.lang.Throwable.instancehelper_getLocalizedMessage(cause);
             }
             else {
                 errorMessage = "(null exception)";
@@ -219,24 +219,24 @@ namespace com.calvolio.api.exceptions {
             return this.errorCode;
         }
         
-        public void setErrorCode(int paramInt) {
-            this.errorCode = paramInt;
+        public void setErrorCode(int errorCode) {
+            this.errorCode = errorCode;
         }
         
         public string getErrorMessage() {
             return this.errorMessage;
         }
         
-        public void setErrorMessage(string paramString) {
-            this.errorMessage = paramString;
+        public void setErrorMessage(string errorMessage) {
+            this.errorMessage = errorMessage;
         }
         
         public bool isRetryable() {
             return this.retryable;
         }
         
-        public void setRetryable(bool paramBoolean) {
-            this.retryable = paramBoolean;
+        public void setRetryable(bool retryable) {
+            this.retryable = retryable;
         }
         
         public bool isNonspecificCause() {
@@ -250,15 +250,15 @@ namespace com.calvolio.api.exceptions {
         }
 
         static APIResourceSaveException() {
-            global::com.calvolio.api.exceptions.APIResourceException.InitializeClass2();
-            global::com.calvolio.api.exceptions.APIResourceSaveException.CompanionInstance3 = new APIResourceSaveCompanion(null);
+            global::com.calvolio.api.exceptions.APIResourceException.InitResourceExceptionStatics();
+            global::com.calvolio.api.exceptions.APIResourceSaveException.APIResourceSaveCompanionInstance = new APIResourceSaveCompanion(null);
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
         public static APIResourceSaveCompanion Companion {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             get {
-                return global::com.calvolio.api.exceptions.APIResourceSaveException.CompanionInstance3;
+                return global::com.calvolio.api.exceptions.APIResourceSaveException.APIResourceSaveCompanionInstance;
             }
         }
         

@@ -44,7 +44,7 @@ namespace com.calvolio.api.exceptions {
         
         public const int UNKNOWN_RESPONSE_STATUS = -1;
         
-        internal static HttpProblemCompanion CompanionInstance4;
+        internal static HttpProblemCompanion HttpProblemCompanionInstance;
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
@@ -63,14 +63,14 @@ namespace com.calvolio.api.exceptions {
 
         static HttpProblemException() {
             global::com.calvolio.api.exceptions.APIException.InitializeClass();
-            global::com.calvolio.api.exceptions.HttpProblemException.CompanionInstance4 = new HttpProblemCompanion(null);
+            global::com.calvolio.api.exceptions.HttpProblemException.HttpProblemCompanionInstance = new HttpProblemCompanion(null);
         }
         
         [global::IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
         public static HttpProblemCompanion Companion {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             get {
-                return global::com.calvolio.api.exceptions.HttpProblemException.CompanionInstance4;
+                return global::com.calvolio.api.exceptions.HttpProblemException.HttpProblemCompanionInstance;
             }
         }
         

@@ -38,7 +38,7 @@ namespace com.calvolio.api.exceptions {
                 "CalvoLioApi"}})]
     public sealed class OAuthTokenException : global::org.scribe.exceptions.OAuthException {
         
-        private const long serialVersionUID = (long)(1234321L);
+        private const long serialVersionUID = 1234321L;
         
         public const string TIMESTAMP_REFUSED = "timestamp_refused";
         

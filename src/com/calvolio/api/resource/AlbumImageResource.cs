@@ -13,10 +13,10 @@ namespace com.calvolio.api.resource
     public sealed class AlbumImageResource : com.calvolio.api.resource.ImageResource, Serializable.__Interface
     {
         private const long serialVersionUID = -8232330411502949828L;
-        internal static AlbumImageResource.AlbumImageResourceCompanion CompanionInstance6;
+        internal static AlbumImageResource.AlbumImageResourceCompanion AlbumImageCompanionInstance;
 
         [SpecialName]
-        public static void InitializeStatics5()
+        public static void InitializeAlbumImageStatics()
         {
         }
 
@@ -24,14 +24,14 @@ namespace com.calvolio.api.resource
         public AlbumImageResource(Config config, APIResponse response)
             : base(config, response)
         {
-            Intrinsics.checkNotNullParameter((object)config, "config");
+            Intrinsics.checkNotNullParameter(config, "config");
         }
 
         [LineNumberTable(26)]
         public AlbumImageResource(Config config, JSONObject dataJson)
             : base(config, dataJson)
         {
-            Intrinsics.checkNotNullParameter((object)config, "config");
+            Intrinsics.checkNotNullParameter(config, "config");
         }
 
         [LineNumberTable(29)]
@@ -63,14 +63,14 @@ namespace com.calvolio.api.resource
 
         static AlbumImageResource()
         {
-            ImageResource.InitializeStatics4();
-            CompanionInstance6 = new AlbumImageResource.AlbumImageResourceCompanion((DefaultConstructorMarker)null);
+            ImageResource.InitializeImageStatics();
+            AlbumImageCompanionInstance = new AlbumImageResource.AlbumImageResourceCompanion((DefaultConstructorMarker)null);
         }
 
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
         public static AlbumImageResource.AlbumImageResourceCompanion Companion
         {
-            [HideFromJava] get { return AlbumImageResource.CompanionInstance6; }
+            [HideFromJava] get { return AlbumImageResource.AlbumImageCompanionInstance; }
         }
 
         public sealed class AlbumImageResourceCompanion : java.lang.Object

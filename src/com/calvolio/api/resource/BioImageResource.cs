@@ -61,7 +61,7 @@ namespace com.calvolio.api.resource
 
         static BioImageResource()
         {
-            ImageResource.InitializeStatics4();
+            ImageResource.InitializeImageStatics();
             BioImageCompanionInstance = new BioImageCompanion(null);
         }
 

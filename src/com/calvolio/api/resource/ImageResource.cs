@@ -41,9 +41,9 @@ namespace com.calvolio.api.resource
         private static readonly java.util.Map HEADER_CONTENT_FIELDS;
         private static readonly string[] ENCODABLE_CONTENT_FIELDS;
 
-        internal static ImageResourceCompanion CompanionInstance5;
+        internal static ImageResourceCompanion ImageCompanionInstance;
 
-        public static void InitializeStatics4()
+        public static void InitializeImageStatics()
         {
         }
 
@@ -148,7 +148,7 @@ namespace com.calvolio.api.resource
         static ImageResource()
         {
             com.calvolio.api.APIResource.InitializeStatics();
-            CompanionInstance5 = new ImageResourceCompanion(null);
+            ImageCompanionInstance = new ImageResourceCompanion(null);
             HEADER_CONTENT_FIELDS = kotlin.collections.MapsKt__MapsKt.mapOf(new kotlin.Pair[] { kotlin.TuplesKt.to(ALTITUDE, "X-Smug-Altitude"), kotlin.TuplesKt.to(CAPTION, "X-Smug-Caption"), kotlin.TuplesKt.to(HIDDEN, "X-Smug-Hidden"), kotlin.TuplesKt.to(
                 KEYWORDS, "X-Smug-Keywords"), kotlin.TuplesKt.to(LATITUDE, "X-Smug-Latitude"), kotlin.TuplesKt.to(LONGITUDE, "X-Smug-Longitude"), kotlin.TuplesKt.to("Title", "X-Smug-Title"), kotlin.TuplesKt.to(ALBUM_URI_KEY, "X-Smug-X-Smug-AlbumUri") });
             ENCODABLE_CONTENT_FIELDS = new string[] { CAPTION, KEYWORDS, "Title" };
@@ -158,7 +158,7 @@ namespace com.calvolio.api.resource
         {
             get
             {
-                return CompanionInstance5;
+                return ImageCompanionInstance;
             }
         }
 
@@ -202,13 +202,13 @@ namespace com.calvolio.api.resource
 
                 try
                 {
-                    java.util.Map h = getUploadDataAsHeaders(
+                    java.util.Map uploadHeaders = getUploadDataAsHeaders(
                             customHeaders != null ? kotlin.collections.MapsKt__MapsKt.toMutableMap(customHeaders) : null);
                     com.calvolio.api.APIRequest.Builder saveRequest = new com.calvolio.api.APIRequest.BuilderWithUri(uri)
                             .setConfig(getConfig())
                             .setMethod(method)
                             .addParameters(getParameterList(customParams))
-                            .addHeaders(h)
+                            .addHeaders(uploadHeaders)
                             .setPayload(mImageFileToUpload, mUploadStreamObserver);
 
                     return saveInternal(saveRequest);
@@ -330,109 +330,108 @@ namespace com.calvolio.api.resource
 	     *  X-Smug-FileName (set by default unless already given)
 	     *  X-Smug-AlbumUri (only used if an album was given, will be used to put image into given album)
 	     */
-	    private java.util.Map getUploadDataAsHeaders(java.util.Map m)
+	    private java.util.Map getUploadDataAsHeaders(java.util.Map customHeaders)
         {
 		    // if caller explicitly gave us headers, they'll be top represedented here
-		    java.util.Map map = m;
-		    if (m == null)
+		    java.util.Map headers = customHeaders;
+		    if (customHeaders == null)
             {
-			    map = new java.util.HashMap();
+			    headers = new java.util.HashMap();
             }
-		    map.put(VERSION_KEY, getConfig().getVersion().toString());
-		    if (!map.containsKey(RESPONSE_TYPE_KEY))
+		    headers.put(VERSION_KEY, getConfig().getVersion().toString());
+		    if (!headers.containsKey(RESPONSE_TYPE_KEY))
             {
-			    string str = "JSON";
-			    if (map.containsKey(CONTENT_TYPE_KEY))
+			    string responseType = "JSON";
+			    if (headers.containsKey(CONTENT_TYPE_KEY))
                 {
-				    string str2 = (string) map.get(CONTENT_TYPE_KEY);
-				    if (str2 != null)
+				    string contentType = (string) headers.get(CONTENT_TYPE_KEY);
+				    if (contentType != null)
                     {
-					    str2 = java.lang.String.instancehelper_toLowerCase(str2);
-					    if (str2.Contains("json"))
+					    contentType = java.lang.String.instancehelper_toLowerCase(contentType);
+					    if (contentType.Contains("json"))
 					    {
-						    str = "JSON";
+						    responseType = "JSON";
 					    }
-                        else if (str2.Contains("xml"))
+                        else if (contentType.Contains("xml"))
 					    {
-						    str = "XML-RPC";
+						    responseType = "XML-RPC";
 					    }
-                        else if (str2.Contains("php"))
+                        else if (contentType.Contains("php"))
 					    {
-						    str = "PHP";
+						    responseType = "PHP";
 					    }
-                        else if (str2.Contains("rest"))
+                        else if (contentType.Contains("rest"))
 					    {
-						    str = "REST";
+						    responseType = "REST";
 					    }
 				    }
 			    }
-			    map.put(RESPONSE_TYPE_KEY, str);
+			    headers.put(RESPONSE_TYPE_KEY, responseType);
 		    }
-		    bool z = map.containsKey(CONTENT_MD5_KEY);
-		    if (map.containsKey("MD5Sum") && !z)
+		    bool hasContentMD5 = headers.containsKey(CONTENT_MD5_KEY);
+		    if (headers.containsKey("MD5Sum") && !hasContentMD5)
             {
-			    object obj = map.get("MD5Sum");
-			    kotlin.jvm.@internal.Intrinsics.checkNotNull(obj);
-			    map.put(CONTENT_MD5_KEY, obj);
+			    object md5Sum = headers.get("MD5Sum");
+			    kotlin.jvm.@internal.Intrinsics.checkNotNull(md5Sum);
+			    headers.put(CONTENT_MD5_KEY, md5Sum);
 		    }
-            else if (!z && mCalcMD5)
+            else if (!hasContentMD5 && mCalcMD5)
             {
 			    try
                 {
-				    string mD5SumForFile = com.calvolio.api.util.APIUtils.getMD5SumForFile(mImageFileToUpload);
-				    if (mD5SumForFile != null)
+				    string fileMD5Sum = com.calvolio.api.util.APIUtils.getMD5SumForFile(mImageFileToUpload);
+				    if (fileMD5Sum != null)
                     {
-					    map.put(CONTENT_MD5_KEY, mD5SumForFile);
+					    headers.put(CONTENT_MD5_KEY, fileMD5Sum);
 				    }
 			    }
                 catch (java.io.IOException)
                 {
 			    }
 		    }
-		    if (!map.containsKey(CONTENT_TYPE_KEY))
+		    if (!headers.containsKey(CONTENT_TYPE_KEY))
             {
 			    string uploadContentType = getUploadContentType();
 			    if (uploadContentType != null)
                 {
-				    map.put(CONTENT_TYPE_KEY, uploadContentType);
+				    headers.put(CONTENT_TYPE_KEY, uploadContentType);
 			    }
 		    }
-		    if (!map.containsKey(CONTENT_LENGTH_KEY) && mImageFileToUpload != null)
+		    if (!headers.containsKey(CONTENT_LENGTH_KEY) && mImageFileToUpload != null)
             {
-			    java.io.File file = mImageFileToUpload;
-			    if (file.exists())
+			    if (mImageFileToUpload.exists())
                 {
-				    map.put(CONTENT_LENGTH_KEY, java.lang.String.valueOf(
+				    headers.put(CONTENT_LENGTH_KEY, java.lang.String.valueOf(
 							    mImageFileToUpload.length()));
 			    }
 		    }
-		    if (!map.containsKey(FILENAME_KEY) && mImageFileName != null)
+		    if (!headers.containsKey(FILENAME_KEY) && mImageFileName != null)
             {
-			    map.put(FILENAME_KEY, com.calvolio.api.util.APIUtils.getEncodedHeaderVal(mImageFileName));
+			    headers.put(FILENAME_KEY, com.calvolio.api.util.APIUtils.getEncodedHeaderVal(mImageFileName));
 		    }
-		    if (mAlbumUri != null && !map.containsKey(ALBUM_URI_KEY) && !map.
+		    if (mAlbumUri != null && !headers.containsKey(ALBUM_URI_KEY) && !headers.
 					    containsKey(IMAGE_URI_KEY))
             {
-			    map.put(ALBUM_URI_KEY, mAlbumUri.uriString());
+			    headers.put(ALBUM_URI_KEY, mAlbumUri.uriString());
 		    }
 		    org.json.JSONObject changes = this.changes();
 
 		    java.util.Iterator fields = HEADER_CONTENT_FIELDS.keySet().iterator();
 		    while (fields.hasNext())
             {
-			    string obj2 = (string) fields.next();
-			    if (changes.has(obj2))
+			    string fieldName = (string) fields.next();
+			    if (changes.has(fieldName))
                 {
-				    string str3 = "";
-				    if (!changes.isNull(obj2))
+				    string fieldValue = "";
+				    if (!changes.isNull(fieldName))
                     {
-					    str3 = java.lang.Object.instancehelper_toString(changes.get(obj2));
+					    fieldValue = java.lang.Object.instancehelper_toString(changes.get(fieldName));
 				    }
-				    bool contains = kotlin.collections.ArraysKt___ArraysKt.contains(ENCODABLE_CONTENT_FIELDS, obj2);
-				    object obj3 = HEADER_CONTENT_FIELDS.get(obj2);
-				    kotlin.jvm.@internal.Intrinsics.checkNotNull(obj3);
-				    map.put(obj3, contains ? com.calvolio.api.util.APIUtils.getEncodedHeaderVal(str3) :
-						    str3);
+				    bool encode = kotlin.collections.ArraysKt___ArraysKt.contains(ENCODABLE_CONTENT_FIELDS, fieldName);
+				    object headerName = HEADER_CONTENT_FIELDS.get(fieldName);
+				    kotlin.jvm.@internal.Intrinsics.checkNotNull(headerName);
+				    headers.put(headerName, encode ? com.calvolio.api.util.APIUtils.getEncodedHeaderVal(fieldValue) :
+						    fieldValue);
 			    }
 		    }
 		    if (changes.has(KEYWORDS_ARRAY) && !changes.isNull(KEYWORDS_ARRAY) && !changes.has(KEYWORDS))
@@ -443,47 +442,47 @@ namespace com.calvolio.api.resource
 				    if (array.Length != 0)
                     {
 					    java.lang.StringBuilder sb = new java.lang.StringBuilder();
-					    foreach (string str4 in array)
+					    foreach (string keyword in array)
                         {
-						    sb.append(";").append(str4);
+						    sb.append(";").append(keyword);
 					    }
-					    object obj4 = HEADER_CONTENT_FIELDS.get(KEYWORDS);
-					    kotlin.jvm.@internal.Intrinsics.checkNotNull(obj4);
-					    map.put(obj4, com.calvolio.api.util.APIUtils.getEncodedHeaderVal(sb.toString().Substring(1)));
+					    object keywordsHeader = HEADER_CONTENT_FIELDS.get(KEYWORDS);
+					    kotlin.jvm.@internal.Intrinsics.checkNotNull(keywordsHeader);
+					    headers.put(keywordsHeader, com.calvolio.api.util.APIUtils.getEncodedHeaderVal(sb.toString().Substring(1)));
 				    }
 			    }
 		    }
-		    return map;
+		    return headers;
 	    }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private bool waitForProcessingAndUpdateResource()
         {
-            long j = mMaxWaitSecondsForProcessingToComplete != WAIT_FOR_PROCESSING_TO_COMPLETE ? 1000 *
+            long maxWaitMs = mMaxWaitSecondsForProcessingToComplete != WAIT_FOR_PROCESSING_TO_COMPLETE ? 1000 *
 					    ((long) mMaxWaitSecondsForProcessingToComplete) : java.lang.Long.MAX_VALUE;
-		    long currentTimeMillis = mMaxWaitSecondsForProcessingToComplete != WAIT_FOR_PROCESSING_TO_COMPLETE ? java.lang.System.currentTimeMillis() + j :
+		    long deadlineMillis = mMaxWaitSecondsForProcessingToComplete != WAIT_FOR_PROCESSING_TO_COMPLETE ? java.lang.System.currentTimeMillis() + maxWaitMs :
 						    java.lang.Long.MAX_VALUE;
-		    bool z = j > 0;
+		    bool keepPolling = maxWaitMs > 0;
 		    Logging.logMessage(Logging.ROOT, "ImageResource",
 				    "updatePostSave()", Logging.INFO,
 				    "Reloading base resource by Uri {0}", new string[]{ mUri.
 						    uriString() });
 		    while (true)
             {
-			    com.calvolio.api.APIRequest.Builder withUri = new com.calvolio.api.APIRequest.BuilderWithUri(
+			    com.calvolio.api.APIRequest.Builder requestBuilder = new com.calvolio.api.APIRequest.BuilderWithUri(
 					    mUri);
 			    initFromResponse(
-							    com.calvolio.api.APIResource.responseForRequestBuilderDefaults(this, withUri, null, null, 6, null));
-			    java.lang.Boolean obj = getBoolean(PROCESSING, java.lang.Boolean.FALSE);
-			    kotlin.jvm.@internal.Intrinsics.checkNotNull(obj);
-			    bool booleanValue = obj.booleanValue();
-			    z = z && booleanValue && java.lang.System.currentTimeMillis() +
-					    mMsWaitBetweenProcessingChecks < currentTimeMillis;
-			    if (booleanValue)
+							    com.calvolio.api.APIResource.responseForRequestBuilderDefaults(this, requestBuilder, null, null, 6, null));
+			    java.lang.Boolean processing = getBoolean(PROCESSING, java.lang.Boolean.FALSE);
+			    kotlin.jvm.@internal.Intrinsics.checkNotNull(processing);
+			    bool stillProcessing = processing.booleanValue();
+			    keepPolling = keepPolling && stillProcessing && java.lang.System.currentTimeMillis() +
+					    mMsWaitBetweenProcessingChecks < deadlineMillis;
+			    if (stillProcessing)
                 {
 				    Logging.logMessage(Logging.NET,
 						    Logging.DEBUG, "Uploaded file still processing, {0}" +
-								    "polling again in {1}ms....", new string[]{ !z ? "NOT " :
+								    "polling again in {1}ms....", new string[]{ !keepPolling ? "NOT " :
 								    "", java.lang.Long.toString(mMsWaitBetweenProcessingChecks) });
 			    }
                 try
@@ -494,7 +493,7 @@ namespace com.calvolio.api.resource
                 {
 				    return false;
 			    }
-			    if (!z)
+			    if (!keepPolling)
                 {
 				    return true;
 			    }

@@ -23,7 +23,7 @@ namespace com.calvolio.api.resource
 	{
 		private const long serialVersionUID = -6145751850349586044L;
 		private const string API_TYPE = "node";
-		internal static readonly global::com.calvolio.api.resource.NodeResource.NodeCompanion CompanionInstance9;
+		internal static readonly global::com.calvolio.api.resource.NodeResource.NodeCompanion NodeCompanionInstance;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -96,7 +96,7 @@ namespace com.calvolio.api.resource
 		static NodeResource()
 		{
 			APIResource.InitializeStatics();
-			CompanionInstance9 = new NodeResource.NodeCompanion(null);
+			NodeCompanionInstance = new NodeResource.NodeCompanion(null);
 		}
 
 		[HideFromJava]
@@ -113,7 +113,7 @@ namespace com.calvolio.api.resource
 			[HideFromJava]
 			get
 			{
-				return CompanionInstance9;
+				return NodeCompanionInstance;
 			}
 		}
 

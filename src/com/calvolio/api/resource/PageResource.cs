@@ -62,13 +62,13 @@ namespace com.calvolio.api.resource
 			Intrinsics.checkNotNullParameter(config, "config");
 			Intrinsics.checkNotNullParameter(userNickName, "userNickName");
 			this.resourceType = Resource.Type.PageValue;
-			HashMap newResource = (HashMap)(Map)new java.util.HashMap();
-			newResource.put((object)APIResource.NEW_RESOURCE_USER_NICKNAME_KEY, (object)userNickName);
+			HashMap newResource = new java.util.HashMap();
+			newResource.put(APIResource.NEW_RESOURCE_USER_NICKNAME_KEY, userNickName);
 			if (folderPath != null)
 			{
-				newResource.put((object)APIResource.NEW_RESOURCE_FOLDER_PATH_KEY, (object)folderPath);
+				newResource.put(APIResource.NEW_RESOURCE_FOLDER_PATH_KEY, folderPath);
 			}
-			this.setPOSTUri(config, (Map)(object)newResource);
+			this.setPOSTUri(config, newResource);
 		}
 
 		public override Resource.Type getResourceType()
@@ -112,7 +112,7 @@ namespace com.calvolio.api.resource
 		static PageResource()
 		{
 			APIResource.InitializeStatics();
-			PageResource.CompanionInstance10 = new PageResource.Companion2((DefaultConstructorMarker)null);
+			PageResource.PageCompanionInstance = new PageResource.PageCompanion((DefaultConstructorMarker)null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -122,12 +122,12 @@ namespace com.calvolio.api.resource
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
-		public static PageResource.Companion2 Companion
+		public static PageResource.PageCompanion Companion
 		{
 			[HideFromJava]
 			get
 			{
-				return PageResource.CompanionInstance10;
+				return PageResource.PageCompanionInstance;
 			}
 		}
 
@@ -138,22 +138,22 @@ namespace com.calvolio.api.resource
 
 		private const string API_TYPE = "page";
 
-		internal static PageResource.Companion2 CompanionInstance10;
+		internal static PageResource.PageCompanion PageCompanionInstance;
 
-		public sealed class Companion2 : Object
+		public sealed class PageCompanion : Object
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 			[LineNumberTable(24)]
-			public Companion2(DefaultConstructorMarker marker)
+			public PageCompanion(DefaultConstructorMarker marker)
 				: this()
 			{
 			}
 
 			[LineNumberTable(24)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private Companion2()
+			private PageCompanion()
 			{
 			}
 		}
@@ -224,7 +224,7 @@ namespace com.calvolio.api.resource
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void initFromResponse(APIResponse response)
 		{
-			base.setDataJson((JSONObject)null);
+			base.setDataJson(null);
 			if (response == null)
 			{
 				throw new APIException("Error: Can't initialize Resource from null response", (Exception)null, 2, (DefaultConstructorMarker)null);
@@ -232,7 +232,7 @@ namespace com.calvolio.api.resource
 			if (!response.succeeded())
 			{
 				string failureMessage = null;
-				string messageMessage = null;
+				string messageRetrievalError = null;
 				try
 				{
 					JSONObject.deq();
@@ -241,7 +241,7 @@ namespace com.calvolio.api.resource
 				catch (System.Exception caught)
 				{
 					System.Exception ex = ByteCodeHelper.MapException<System.Exception>(caught, ByteCodeHelper.MapFlags.None);
-					messageMessage = new StringBuilder().append("(error retrieving message from Response, with exception: ").append(Throwable.instancehelper_getMessage(ex)).append(")").toString();
+					messageRetrievalError = new StringBuilder().append("(error retrieving message from Response, with exception: ").append(Throwable.instancehelper_getMessage(ex)).append(")").toString();
 				}
 				if (failureMessage == null)
 				{
@@ -249,10 +249,10 @@ namespace com.calvolio.api.resource
 					{
 						String.valueOf(response.getStatus()),
 						"No message retrieved from Response JSON, due to failure:",
-						messageMessage
+						messageRetrievalError
 					});
 					APIException.InitializeClass();
-					throw new APIException(new StringBuilder().append("Error: response failed with status: ").append(response.getStatus()).append(". No message retrieved from Response JSON, due to failure: ").append(messageMessage).toString(), (Exception)null, 2, (DefaultConstructorMarker)null);
+					throw new APIException(new StringBuilder().append("Error: response failed with status: ").append(response.getStatus()).append(". No message retrieved from Response JSON, due to failure: ").append(messageRetrievalError).toString(), (Exception)null, 2, (DefaultConstructorMarker)null);
 				}
 				Logging.logMessage(Logging.NET, "APIResource", "initFromResponse()", Logging.ERROR, "API Response failed with status {0}. {1} {2}", new string[]
 				{
@@ -264,11 +264,11 @@ namespace com.calvolio.api.resource
 				throw new APIException(new StringBuilder().append("Error: response failed with status: ").append(response.getStatus()).append(", failure message: ").append(failureMessage).toString(), (Exception)null, 2, (DefaultConstructorMarker)null);
 			}
 			string jsonString = response.getBodyString();
-			APIUri uri = (APIUri)null;
-			JSONObject dataJson = (JSONObject)null;
-			JSONObject responseJson = (JSONObject)null;
-			JSONObject locatorJson = (JSONObject)null;
-			JSONObject optionsJson = (JSONObject)null;
+			APIUri uri = null;
+			JSONObject dataJson = null;
+			JSONObject responseJson = null;
+			JSONObject locatorJson = null;
+			JSONObject optionsJson = null;
 			if (jsonString != null)
 			{
 				dataJson = new JSONObject(jsonString);
@@ -279,7 +279,7 @@ namespace com.calvolio.api.resource
 				}
 				else
 				{
-					if (responseJson.has("Locator") && responseJson.has("LocatorType") && Intrinsics.areEqual((object)responseJson.getString("LocatorType"), (object)"Object"))
+					if (responseJson.has("Locator") && responseJson.has("LocatorType") && Intrinsics.areEqual(responseJson.getString("LocatorType"), "Object"))
 					{
 						JSONObject singleLocator = this.getSingleObjectLocator(response);
 						responseJson.remove(responseJson.getString("Locator"));
@@ -323,7 +323,7 @@ namespace com.calvolio.api.resource
 		static AssetResource()
 		{
 			APIResource.InitializeStatics();
-			AssetResource.CompanionInstance7 = new AssetResource.Companion2((DefaultConstructorMarker)null);
+			AssetResource.AssetCompanionInstance = new AssetResource.AssetCompanion((DefaultConstructorMarker)null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -333,12 +333,12 @@ namespace com.calvolio.api.resource
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
-		public static AssetResource.Companion2 Companion
+		public static AssetResource.AssetCompanion Companion
 		{
 			[HideFromJava]
 			get
 			{
-				return AssetResource.CompanionInstance7;
+				return AssetResource.AssetCompanionInstance;
 			}
 		}
 
@@ -351,22 +351,22 @@ namespace com.calvolio.api.resource
 
 		public const string IMAGE_KEY = "Image";
 
-		internal static AssetResource.Companion2 CompanionInstance7;
+		internal static AssetResource.AssetCompanion AssetCompanionInstance;
 
-		public sealed class Companion2 : Object
+		public sealed class AssetCompanion : Object
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 			[LineNumberTable(19)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public Companion2(DefaultConstructorMarker marker)
+			public AssetCompanion(DefaultConstructorMarker marker)
 				: this()
 			{
 			}
 
 			[LineNumberTable(19)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private Companion2()
+			private AssetCompanion()
 			{
 			}
 		}

@@ -119,19 +119,19 @@ namespace com.calvolio.api.resource
 
 		string getLocatorName();
 
-		string @get(string str);
+		string @get(string fieldName);
 
-		java.lang.Boolean getBoolean(string str);
+		java.lang.Boolean getBoolean(string fieldName);
 
-		java.lang.Boolean getBoolean(string str, java.lang.Boolean b);
+		java.lang.Boolean getBoolean(string fieldName, java.lang.Boolean defaultValue);
 
-		java.util.Date getDate(string str);
+		java.util.Date getDate(string fieldName);
 
-		java.lang.Double getDecimal(string str);
+		java.lang.Double getDecimal(string fieldName);
 
-		java.lang.Long getInt(string str);
+		java.lang.Long getInt(string fieldName);
 
-		string[] getArray(string str);
+		string[] getArray(string fieldName);
 
 		APIUri getUri();
 
@@ -140,28 +140,28 @@ namespace com.calvolio.api.resource
 		java.util.List getUriNames();
 
 		[Throws(new string[] { "com.calvolio.api.exceptions.APIException" })]
-		APIUri getUriByName(string str);
+		APIUri getUriByName(string uriName);
 
 		[Signature("(Ljava/util/Map<Ljava/lang/String;+Ljava/lang/Object;>;)Z")]
-		bool setAll(java.util.Map m);
+		bool setAll(java.util.Map newValueMap);
 
-		bool @set(string str1, string str2);
+		bool @set(string fieldName, string newValue);
 
-		bool setBoolean(string str, java.lang.Boolean b);
+		bool setBoolean(string fieldName, java.lang.Boolean newValue);
 
-		bool setDate(string str, java.util.Date d);
+		bool setDate(string fieldName, java.util.Date newValue);
 
-		bool setInt(string str, java.lang.Integer i);
+		bool setInt(string fieldName, java.lang.Integer newValue);
 
-		bool setInt(string str, java.lang.Long l);
+		bool setInt(string fieldName, java.lang.Long newValue);
 
-		bool setDecimal(string str, java.lang.Double d);
+		bool setDecimal(string fieldName, java.lang.Double newValue);
 
-		bool setDecimal(string str1, string str2);
+		bool setDecimal(string fieldName, string newValueAsString);
 
-		bool setStringArray(string str, string[] strarr);
+		bool setStringArray(string fieldName, string[] arrayValues);
 
-		bool has(string str);
+		bool has(string fieldName);
 
 		bool isNew();
 
@@ -181,7 +181,7 @@ namespace com.calvolio.api.resource
 
 		[Throws(new string[] { "com.calvolio.api.exceptions.APIException" })]
 		[Signature("(Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;Ljava/util/List<Lcom/calvolio/api/APIRequestParam;>;)Z")]
-		bool save(java.util.Map m, java.util.List l);
+		bool save(java.util.Map customHeaders, java.util.List customParams);
 
 		[Throws(new string[] { "com.calvolio.api.exceptions.APIException" })]
 		bool delete();
@@ -361,7 +361,7 @@ namespace com.calvolio.api.resource
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static com.calvolio.api.resource.Resource.Type valueOf(string str)
 			{
-				return (com.calvolio.api.resource.Resource.Type)(object)java.lang.Enum.valueOf(ClassLiteral<com.calvolio.api.resource.Resource.Type>.Value, str);
+				return (com.calvolio.api.resource.Resource.Type)java.lang.Enum.valueOf(ClassLiteral<com.calvolio.api.resource.Resource.Type>.Value, str);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -26,7 +26,7 @@ namespace com.calvolio.api.resource
 
 		private const long serialVersionUID = -2764460262338345544L;
 		private const string API_TYPE = "story";
-		internal static readonly global::com.calvolio.api.resource.StoryResource.StoryCompanion CompanionInstance11;
+		internal static readonly global::com.calvolio.api.resource.StoryResource.StoryCompanion StoryCompanionInstance;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -81,7 +81,7 @@ namespace com.calvolio.api.resource
 		static StoryResource()
 		{
 			APIResource.InitializeStatics();
-			CompanionInstance11 = new StoryResource.StoryCompanion(null);
+			StoryCompanionInstance = new StoryResource.StoryCompanion(null);
 		}
 
 		[HideFromJava]
@@ -98,7 +98,7 @@ namespace com.calvolio.api.resource
 			[HideFromJava]
 			get
 			{
-				return CompanionInstance11;
+				return StoryCompanionInstance;
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace com.calvolio.api.resource
 		private global::com.calvolio.api.resource.Resource.Type resourceType;
 		private const long serialVersionUID = 2355382569265191154L;
 		private const string API_TYPE = "user";
-		internal static readonly global::com.calvolio.api.resource.UserResource.UserCompanion CompanionInstance13;
+		internal static readonly global::com.calvolio.api.resource.UserResource.UserCompanion UserCompanionInstance;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -90,7 +90,7 @@ namespace com.calvolio.api.resource
 		static UserResource()
 		{
 			APIResource.InitializeStatics();
-			CompanionInstance13 = new UserResource.UserCompanion(null);
+			UserCompanionInstance = new UserResource.UserCompanion(null);
 		}
 
 		[HideFromJava]
@@ -107,7 +107,7 @@ namespace com.calvolio.api.resource
 			[HideFromJava]
 			get
 			{
-				return CompanionInstance13;
+				return UserCompanionInstance;
 			}
 		}
 

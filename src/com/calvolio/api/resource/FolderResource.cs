@@ -1,111 +1,5 @@
 namespace com.calvolio.api.resource
 {
-	[global::IKVM.Attributes.SourceFileAttribute("UserProfileResource.kt")]
-	public sealed partial class UserProfileResource : APIResource, java.io.Serializable.__Interface
-	{
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)))]
-		private Resource.Type resourceType;
-		
-		private const long serialVersionUID = -8614060775186581380L;
-		
-		private const string API_TYPE = "user";
-		
-		private const string API_ACTION = "profile";
-		
-		public const string BIO_TEXT = "BioText";
-		
-		internal static UserProfileCompanion CompanionInstance12;
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void InitializeUserProfileStatics()
-		{
-		}
-		
-		public override global::com.calvolio.api.resource.Resource.Type getResourceType()
-		{
-			return resourceType;
-		}
-		
-		[global::IKVM.Attributes.SourceFileAttribute("UserProfileResource.kt")]
-		public sealed class UserProfileCompanion : java.lang.Object
-		{
-			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)23)]
-			private UserProfileCompanion()
-			{
-			}
-			
-			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)23)]
-			[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)))]
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public UserProfileCompanion(global::kotlin.jvm.@internal.DefaultConstructorMarker a)
-				: this()
-			{
-			}
-		}
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)))]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 189, 105 })]
-		private void writeObject(java.io.ObjectOutputStream a)
-		{
-			resourceWriteObject(a);
-		}
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException", "java.lang.ClassNotFoundException" })]
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)))]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 2, 105 })]
-		private void readObject(java.io.ObjectInputStream a)
-		{
-			resourceReadObject(a);
-		}
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 134, 107, 234, 74 })]
-		public UserProfileResource(Config config, APIResponse response)
-		: base(config, response)
-		{
-			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
-			resourceType = global::com.calvolio.api.resource.Resource.Type.UserProfileValue;
-		}
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[global::IKVM.Attributes.SignatureAttribute("(Lcom/calvolio/api/Config;Ljava/lang/String;Ljava/util/Map<Ljava/lang/String;Ljava/lang/St" +
-		    "ring;>;)V")]
-		public UserProfileResource(Config config, string userNickName, global::java.util.Map customHeaders)
-		: this(config, userNickName, customHeaders, default(global::java.util.List), 8, default(global::kotlin.jvm.@internal.DefaultConstructorMarker))
-		{
-		}
-		
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public UserProfileResource(Config config, string userNickName)
-		: this(config, userNickName, default(global::java.util.Map), default(global::java.util.List), 12, default(global::kotlin.jvm.@internal.DefaultConstructorMarker))
-		{
-		}
-		
-		static UserProfileResource()
-		{
-			global::com.calvolio.api.APIResource.InitializeStatics();
-			CompanionInstance12 = new UserProfileCompanion(((global::kotlin.jvm.@internal.DefaultConstructorMarker)default(global::kotlin.jvm.@internal.DefaultConstructorMarker)));
-		}
-		
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)))]
-		public static UserProfileCompanion Companion
-		{
-			[global::IKVM.Attributes.HideFromJavaAttribute]
-			get
-			{
-				return global::com.calvolio.api.resource.UserProfileResource.CompanionInstance12;
-			}
-		}
-	}
-}
-namespace com.calvolio.api.resource
-{
 	[global::IKVM.Attributes.SourceFileAttribute("FolderResource.kt")]
 	public sealed partial class FolderResource : APIResource, java.io.Serializable.__Interface
 	{
@@ -129,7 +23,7 @@ namespace com.calvolio.api.resource
 		
 		public const string WORLD_SEARCHABLE = "WorldSearchable";
 		
-		internal static FolderCompanion CompanionInstance8;
+		internal static FolderCompanion FolderCompanionInstance;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
@@ -148,7 +42,7 @@ namespace com.calvolio.api.resource
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)23)]
-			[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)))]
+			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public FolderCompanion(global::kotlin.jvm.@internal.DefaultConstructorMarker a)
 				: this()
@@ -180,7 +74,7 @@ namespace com.calvolio.api.resource
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(userNickName, "userNickName");
 			this.set("Name", newFolderName);
-			global::java.util.Map map = (global::java.util.Map)new global::java.util.HashMap();
+			global::java.util.Map map = new global::java.util.HashMap();
 			map.put(NEW_RESOURCE_USER_NICKNAME_KEY, userNickName);
 			if (folderPath != null)
 			{
@@ -208,7 +102,7 @@ namespace com.calvolio.api.resource
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 44, 133, 101, 235, 61, 229, 69, 105 })]
 		private void writeObject(java.io.ObjectOutputStream a)
 		{
@@ -218,7 +112,7 @@ namespace com.calvolio.api.resource
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException", "java.lang.ClassNotFoundException" })]
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 54, 133, 101, 235, 61, 229, 69, 105 })]
 		private void readObject(java.io.ObjectInputStream a)
 		{
@@ -253,14 +147,12 @@ namespace com.calvolio.api.resource
 		{
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(config, "config");
 			global::kotlin.jvm.@internal.Intrinsics.checkNotNullParameter(userNickName, "userNickName");
-			string message;
 			if (parentFolder == null)
 			{
-				message = "FolderResource under parent requires non-null parent Folder!";
-				throw new global::java.lang.IllegalArgumentException(message);
+				throw new global::java.lang.IllegalArgumentException("FolderResource under parent requires non-null parent Folder!");
 			}
 			this.set("Name", newFolderName);
-			global::java.util.Map map = (global::java.util.Map)new global::java.util.HashMap();
+			global::java.util.Map map = new global::java.util.HashMap();
 			map.put(NEW_RESOURCE_USER_NICKNAME_KEY, userNickName);
 			map.put(NEW_RESOURCE_FOLDER_PATH_KEY, parentFolder.get(URL_PATH));
 			setPOSTUri(config, map);
@@ -269,16 +161,16 @@ namespace com.calvolio.api.resource
 		static FolderResource()
 		{
 			global::com.calvolio.api.APIResource.InitializeStatics();
-			CompanionInstance8 = new FolderCompanion(((global::kotlin.jvm.@internal.DefaultConstructorMarker)default(global::kotlin.jvm.@internal.DefaultConstructorMarker)));
+			FolderCompanionInstance = new FolderCompanion((global::kotlin.jvm.@internal.DefaultConstructorMarker)null);
 		}
 		
-		[global::IKVM.Attributes.ModifiersAttribute(((global::IKVM.Attributes.Modifiers)(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)))]
+		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		public static FolderCompanion Companion
 		{
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			get
 			{
-				return global::com.calvolio.api.resource.FolderResource.CompanionInstance8;
+				return global::com.calvolio.api.resource.FolderResource.FolderCompanionInstance;
 			}
 		}
 	}
