@@ -119,17 +119,17 @@ namespace com
 					})]
 					public List removeNamedParamFromParamList(List paramList, string paramName)
 					{
-						if ((object) paramName == null || (object) paramList == null || paramList.isEmpty()) {
+						if (paramName == null || paramList == null || paramList.isEmpty()) {
 							return paramList;
 						}
-						APIRequestParam aPIRequestParam;
+						APIRequestParam found;
 						do {
-							aPIRequestParam = namedRequestParamFromList(paramList, paramName);
-							if ((object) aPIRequestParam != null) {
-								paramList.remove((object) aPIRequestParam);
+							found = namedRequestParamFromList(paramList, paramName);
+							if (found != null) {
+								paramList.remove(found);
 							}
 						}
-						while ((object) aPIRequestParam != null);
+						while (found != null);
 						return paramList;
 					}
 
@@ -165,19 +165,18 @@ namespace com
 					})]
 					public APIRequestParam namedRequestParamFromList(List paramList, string paramName)
 					{
-						if ((object) paramName == null || (object) paramList == null || paramList.isEmpty()) {
+						if (paramName == null || paramList == null || paramList.isEmpty()) {
 							return null;
 						}
-						string text = paramName;
-						string text2 = java.lang.String.instancehelper_toLowerCase(text);
-						Intrinsics.checkNotNullExpressionValue(text2, "(this as java.lang.String).toLowerCase()");
-						string text3 = text2;
-						if (APIRequestParam.GetNormalizedMap().containsKey((object) text3)) {
-							text = (string) APIRequestParam.GetNormalizedMap().get((object) text3);
+						string normalizedName = paramName;
+						string lowerName = java.lang.String.instancehelper_toLowerCase(normalizedName);
+						Intrinsics.checkNotNullExpressionValue(lowerName, "(this as java.lang.String).toLowerCase()");
+						if (APIRequestParam.GetNormalizedMap().containsKey(lowerName)) {
+							normalizedName = (string) APIRequestParam.GetNormalizedMap().get(lowerName);
 							Iterator iterator = paramList.iterator();
 							while (iterator.hasNext()) {
 								APIRequestParam current = (APIRequestParam) iterator.next();
-								if (Intrinsics.areEqual((object) text, (object) current.getName())) {
+								if (Intrinsics.areEqual(normalizedName, current.getName())) {
 									return current;
 								}
 							}
@@ -186,12 +185,11 @@ namespace com
 							Iterator iterator2 = paramList.iterator();
 							while (iterator2.hasNext()) {
 								APIRequestParam current2 = (APIRequestParam) iterator2.next();
-								string text4 = text3;
 								string name = current2.getName();
-								Intrinsics.checkNotNull((object) name);
-								string text7 = java.lang.String.instancehelper_toLowerCase(name);
-								Intrinsics.checkNotNullExpressionValue(text7, "(this as java.lang.String).toLowerCase()");
-								if (Intrinsics.areEqual((object) text4, (object) text7)) {
+								Intrinsics.checkNotNull(name);
+								string lowerCurrentName = java.lang.String.instancehelper_toLowerCase(name);
+								Intrinsics.checkNotNullExpressionValue(lowerCurrentName, "(this as java.lang.String).toLowerCase()");
+								if (Intrinsics.areEqual(lowerName, lowerCurrentName)) {
 									return current2;
 								}
 							}
@@ -213,11 +211,11 @@ namespace com
 					})]
 					public string namedParamValueFromParamList(List paramList, string paramName)
 					{
-						APIRequestParam aPIRequestParam = namedRequestParamFromList(paramList, paramName);
-						if ((object) aPIRequestParam == null) {
+						APIRequestParam found = namedRequestParamFromList(paramList, paramName);
+						if (found == null) {
 							return null;
 						}
-						return aPIRequestParam.getValue();
+						return found.getValue();
 					}
 
 					[MethodImpl(MethodImplOptions.NoInlining)]
@@ -317,11 +315,10 @@ namespace com
 					private string normalizedParamName(string origParamName)
 					{
 						if (origParamName != null) {
-							string text = java.lang.String.instancehelper_toLowerCase(origParamName);
-							Intrinsics.checkNotNullExpressionValue(text, "(this as java.lang.String).toLowerCase()");
-							string key = text;
-							if (APIRequestParam.GetNormalizedMap().containsKey((object) key)) {
-								return (string) APIRequestParam.GetNormalizedMap().get((object) key);
+							string lowerName = java.lang.String.instancehelper_toLowerCase(origParamName);
+							Intrinsics.checkNotNullExpressionValue(lowerName, "(this as java.lang.String).toLowerCase()");
+							if (APIRequestParam.GetNormalizedMap().containsKey(lowerName)) {
+								return (string) APIRequestParam.GetNormalizedMap().get(lowerName);
 							}
 						}
 						return origParamName;
@@ -376,45 +373,41 @@ namespace com
 					})]
 					private string consolidatedValueList(Map valueQueries, params string[] valueNames)
 					{
-						string[] source = valueNames;
-						if ((source.Length == 0 ? 1 : 0) != 0) {
+						if (valueNames.Length == 0) {
 							return null;
 						}
 						StringBuilder stringBuilder = new StringBuilder();
-						string[] array = valueNames;
 						int i = 0;
-						int num = array.Length;
+						int num = valueNames.Length;
 						while (i < num) {
-							string text = array[i];
-							int num2 = i > 0 ? 1 : 0;
-							if (num2 != 0) {
+							string valueName = valueNames[i];
+							if (i > 0) {
 								stringBuilder.append(",");
 							}
-							if ((object) valueQueries != null && valueQueries.containsKey((object) text)) {
-								stringBuilder.append(APIUtils.percentEncodeReservedChars(text));
-								List list = (List) valueQueries.get((object) text);
-								if ((object) list != null) {
-									string text2 = APIUtils.validQueryParamsFromListAscii(list);
-									if (text2 != null) {
+							if (valueQueries != null && valueQueries.containsKey(valueName)) {
+								stringBuilder.append(APIUtils.percentEncodeReservedChars(valueName));
+								List list = (List) valueQueries.get(valueName);
+								if (list != null) {
+									string queryString = APIUtils.validQueryParamsFromListAscii(list);
+									if (queryString != null) {
 										Logging.logMessage(Logging.NET, "APIRequestParam", "consolidatedValueList()", Logging.VERBOSE, "consolidatedValueList got pre-encoded queryString: {0}", new string[1] {
-											text2
+											queryString
 										});
-										stringBuilder.append(APIUtils.encodeNestedQueryString(new StringBuilder().append('?').append(text2).toString()));
+										stringBuilder.append(APIUtils.encodeNestedQueryString(new StringBuilder().append('?').append(queryString).toString()));
 									}
 								}
 							}
 							else {
-								stringBuilder.append(APIUtils.percentEncodeReservedCharsAndPercent(text));
+								stringBuilder.append(APIUtils.percentEncodeReservedCharsAndPercent(valueName));
 							}
 							i++;
 						}
-						string text3 = stringBuilder.toString();
-						Intrinsics.checkNotNullExpressionValue(text3, "sb.toString()");
-						string text4 = text3;
+						string result = stringBuilder.toString();
+						Intrinsics.checkNotNullExpressionValue(result, "sb.toString()");
 						Logging.logMessage(Logging.NET, "APIRequestParam", "consolidatedValueList()", Logging.VERBOSE, "returning: {0}", new string[1] {
-							text4
+							result
 						});
-						return text4;
+						return result;
 					}
 
 					[MethodImpl(MethodImplOptions.NoInlining)]
@@ -430,7 +423,7 @@ namespace com
 							APIRequestParam.SetPlusPattern(Pattern.quote("+"));
 						}
 						string text = APIRequestParam.GetPlusPattern();
-						Intrinsics.checkNotNull((object) text);
+						Intrinsics.checkNotNull(text);
 						return text;
 					}
 
@@ -444,9 +437,9 @@ namespace com
 					private bool isControlParamName(string paramName)
 					{
 						if (paramName != null) {
-							string text = normalizedParamName(paramName);
-							Intrinsics.checkNotNull((object) text);
-							return java.lang.String.instancehelper_startsWith(text, "_");
+							string normalizedName = normalizedParamName(paramName);
+							Intrinsics.checkNotNull(normalizedName);
+							return java.lang.String.instancehelper_startsWith(normalizedName, "_");
 						}
 						return false;
 					}
@@ -475,11 +468,11 @@ namespace com
 					private string consolidatedValueList(Map valueQueries)
 					{
 						string result;
-						if ((object) valueQueries == null) {
+						if (valueQueries == null) {
 							result = null;
 						}
 						else {
-							Collection collection = (Collection) valueQueries.keySet();
+							Collection collection = valueQueries.keySet();
 							object[] array = collection.toArray(new string[0]);
 							string[] source = (string[]) array;
 							result = consolidatedValueList(valueQueries, (string[]) java.util.Arrays.copyOf(source, source.Length));
@@ -521,29 +514,26 @@ namespace com
 					})]
 					private string consolidatedNVPList(params APIRequestParam[] @params)
 					{
-						APIRequestParam[] source = @params;
-						if ((source.Length == 0 ? 1 : 0) != 0) {
+						if (@params.Length == 0) {
 							return null;
 						}
 						StringBuilder stringBuilder = new StringBuilder();
 						int i = 0;
 						int num = @params.Length;
 						while (i < num) {
-							APIRequestParam aPIRequestParam = @params[i];
-							int num2 = i > 0 ? 1 : 0;
-							if (num2 != 0) {
+							APIRequestParam param = @params[i];
+							if (i > 0) {
 								stringBuilder.append(",");
 							}
-							stringBuilder.append(APIUtils.encodeNestedQueryString(aPIRequestParam.toQueryString()));
+							stringBuilder.append(APIUtils.encodeNestedQueryString(param.toQueryString()));
 							i++;
 						}
-						string text = stringBuilder.toString();
-						Intrinsics.checkNotNullExpressionValue(text, "sb.toString()");
-						string text2 = text;
+						string result = stringBuilder.toString();
+						Intrinsics.checkNotNullExpressionValue(result, "sb.toString()");
 						Logging.logMessage(Logging.NET, "APIRequestParam", "consolidatedNVPList()", Logging.VERBOSE, "returning: {0}", new string[1] {
-							text2
+							result
 						});
-						return text2;
+						return result;
 					}
 
 					[MethodImpl(MethodImplOptions.NoInlining)]
@@ -553,10 +543,10 @@ namespace com
 						64,
 						"Lkotlin/jvm/JvmStatic;"
 					})]
-					private string consolidatedValueList(params string[] @params)
+					private string consolidatedValueList(params string[] valueNames)
 					{
-						string text = consolidatedValueList((Map) null, (string[]) java.util.Arrays.copyOf(@params, @params.Length));
-						Intrinsics.checkNotNull((object) text);
+						string text = consolidatedValueList((Map) null, (string[]) java.util.Arrays.copyOf(valueNames, valueNames.Length));
+						Intrinsics.checkNotNull(text);
 						return text;
 					}
 
@@ -694,19 +684,17 @@ namespace com
 					if (mAsQuotedQueryString == null) {
 						java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder().append(OAuthEncoder.encode(name)).append("=");
 						string text = value;
-						Intrinsics.checkNotNull((object) text);
-						string text3 = ParamStatics.ReadPlusPattern(Statics);
-						Regex regex = new Regex(text3);
-						string text4 = "%2B";
-						string replaced = regex.replace(CharSequence.Cast(text), text4);
+						Intrinsics.checkNotNull(text);
+						Regex regex = new Regex(ParamStatics.ReadPlusPattern(Statics));
+						string replaced = regex.replace(CharSequence.Cast(text), "%2B");
 						mAsQuotedQueryString = stringBuilder.append(OAuthEncoder.encode(OAuthEncoder.decode(replaced))).toString();
 						Logging.logMessage(Logging.NET, "APIRequestParam", "asUrlEncodedPair()", Logging.VERBOSE, "created quotedQueryStringPair {0}", new string[1] {
 							mAsQuotedQueryString
 						});
 					}
-					string text6 = mAsQuotedQueryString;
-					Intrinsics.checkNotNull((object) text6);
-					return text6;
+					string result = mAsQuotedQueryString;
+					Intrinsics.checkNotNull(result);
+					return result;
 				}
 
 				public string getName()
@@ -726,8 +714,7 @@ namespace com
 
 				public void setAlwaysQueryParam(bool forceAsQueryParam)
 				{
-					int num = forceAsQueryParam ? 1 : 0;
-					mForceAsQueryParam = num != 0;
+					mForceAsQueryParam = forceAsQueryParam;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -743,8 +730,7 @@ namespace com
 				})]
 				public string getLoggableValue()
 				{
-					string result = ((!isPasswordParam()) ? value : new Regex(".").replace(CharSequence.Cast(value), "*"));
-					return result;
+					return (!isPasswordParam()) ? value : new Regex(".").replace(CharSequence.Cast(value), "*");
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -761,7 +747,7 @@ namespace com
 						mAsValidQueryString = new java.lang.StringBuilder().append(name).append('=').append(value).toString();
 					}
 					string text = mAsValidQueryString;
-					Intrinsics.checkNotNull((object) text);
+					Intrinsics.checkNotNull(text);
 					return text;
 				}
 
@@ -806,14 +792,12 @@ namespace com
 				})]
 				public string getValueNoEncoding()
 				{
-					string text = mValOrig;
-					if (text == null) {
-						string text2 = "Parameter value of this type cannot be returned unencoded.";
-						throw new IllegalArgumentException(java.lang.Object.instancehelper_toString(text2));
+					if (mValOrig == null) {
+						throw new IllegalArgumentException("Parameter value of this type cannot be returned unencoded.");
 					}
-					string text3 = mValOrig;
-					Intrinsics.checkNotNull((object) text3);
-					return text3;
+					string result = mValOrig;
+					Intrinsics.checkNotNull(result);
+					return result;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -822,9 +806,9 @@ namespace com
 				private bool isPasswordParam()
 				{
 					if (name != null) {
-						string text3 = java.lang.String.instancehelper_toLowerCase(name);
-						Intrinsics.checkNotNullExpressionValue(text3, "(this as java.lang.String).toLowerCase()");
-						return Intrinsics.areEqual((object) text3, (object) "password");
+						string lowerName = java.lang.String.instancehelper_toLowerCase(name);
+						Intrinsics.checkNotNullExpressionValue(lowerName, "(this as java.lang.String).toLowerCase()");
+						return Intrinsics.areEqual(lowerName, "password");
 					}
 					return false;
 				}
@@ -862,24 +846,21 @@ namespace com
 					: base(name, value)
 				{
 					if (name == null) {
-						string text = "APIRequestParam can't have null parameter name";
-						throw new IllegalArgumentException(java.lang.Object.instancehelper_toString(text));
+						throw new IllegalArgumentException("APIRequestParam can't have null parameter name");
 					}
 					if (value == null) {
-						string message = "APIRequestParam can't have null parameter value-- use empty string instead";
-						throw new IllegalArgumentException(java.lang.Object.instancehelper_toString(message));
+						throw new IllegalArgumentException("APIRequestParam can't have null parameter value-- use empty string instead");
 					}
 					this.name = name;
 					this.value = value;
-					if (java.lang.String.instancehelper_startsWith(name, "_") || Intrinsics.areEqual((object) name, (object) API_KEY_PARAM_NAME)) {
+					if (java.lang.String.instancehelper_startsWith(name, "_") || Intrinsics.areEqual(name, API_KEY_PARAM_NAME)) {
 						mIsControlParam = true;
 					}
 				}
 
 				public void setControlParam(bool value)
 				{
-					int num = (value ? 1 : 0);
-					mIsControlParam = num != 0;
+					mIsControlParam = value;
 				}
 
 				public void setName(string value)
