@@ -40,12 +40,12 @@ namespace com.calvolio.api
 			this.payloadFile = builder.getPayloadFile();
 			this.uploadObserver = builder.getUploadObserver();
 			List queryParams = new ArrayList();
-			bool hasBody = this.payload == null && this.payloadFile == null && (this.method == APIRequest.APIRequestMethod.PostMethod || this.method == APIRequest.APIRequestMethod.PutMethod || this.method == APIRequest.APIRequestMethod.PatchMethod);
+			bool paramsInBody = this.payload == null && this.payloadFile == null && (this.method == APIRequest.APIRequestMethod.PostMethod || this.method == APIRequest.APIRequestMethod.PutMethod || this.method == APIRequest.APIRequestMethod.PatchMethod);
 			Iterator iterator = this.@params.iterator();
 			while (iterator.hasNext())
 			{
 				APIRequestParam param = (APIRequestParam)iterator.next();
-				if (!hasBody || param.isControlParam() || param.alwaysQueryParam())
+				if (!paramsInBody || param.isControlParam() || param.alwaysQueryParam())
 				{
 					queryParams.add(param);
 				}
