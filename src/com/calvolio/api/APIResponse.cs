@@ -81,9 +81,9 @@ namespace com.calvolio.api
 		{
 			if (mSuccess == null)
 			{
-				var httpOk = mResponse.isSuccessful() ? 1 : 0;
-				var uploadFailed = 0;
-				if (mImageUploadResponse && httpOk != 0)
+				var httpOk = mResponse.isSuccessful();
+				var uploadFailed = false;
+				if (mImageUploadResponse && httpOk)
 				{
 					var bodyString = getBodyString();
 					if (bodyString != null)
@@ -93,7 +93,7 @@ namespace com.calvolio.api
 							var jsonobject = new JSONObject(bodyString);
 							if (jsonobject.has("method") && StringsKt__StringsJVMKt.equals(jsonobject.getString("method"), "calvolio.images.upload", true))
 							{
-								uploadFailed = ((!jsonobject.has("stat") || StringsKt__StringsJVMKt.equals(jsonobject.getString("stat"), "ok", true)) ? 0 : 1);
+								uploadFailed = jsonobject.has("stat") && !StringsKt__StringsJVMKt.equals(jsonobject.getString("stat"), "ok", true);
 							}
 
 							mImageUploadResponseJson = jsonobject;
@@ -105,7 +105,7 @@ namespace com.calvolio.api
 					}
 				}
 
-				mSuccess = java.lang.Boolean.valueOf(httpOk != 0 && uploadFailed == 0);
+				mSuccess = java.lang.Boolean.valueOf(httpOk && !uploadFailed);
 			}
 
 			var b = mSuccess;

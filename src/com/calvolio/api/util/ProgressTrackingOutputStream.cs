@@ -72,7 +72,7 @@ namespace com.calvolio.api.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void updateBytesWritten(int bytesWritten)
 		{
-			int reachedExpectedLength = 0;
+			bool reachedExpectedLength = false;
 			if (bytesWritten > 0)
 			{
 				mTotalBytesWritten += bytesWritten;
@@ -91,9 +91,9 @@ namespace com.calvolio.api.util
 						uploadStreamObserver2.streamBytesWritten(mTotalBytesWritten, mExpectedLength);
 					}
 				}
-				reachedExpectedLength = ((mTotalBytesWritten == mExpectedLength) ? 1 : 0);
+				reachedExpectedLength = mTotalBytesWritten == mExpectedLength;
 			}
-			if (reachedExpectedLength != 0)
+			if (reachedExpectedLength)
 			{
 				allBytesWritten();
 			}
